@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using XTCore;
-using XTCore.Settings;
 using System.Drawing.Imaging;
 using Microsoft.Win32;
 
