@@ -69,9 +69,8 @@ namespace XTremeTweaks.Tests
         [Fact]
         public void Register_Exit_ends_the_program()
         {
-            Form register = Open(new Register());
-            Menu(register, "menuExit");
-            Assert.True(register.IsDisposed);
+            var register = new Register();
+            Assert.True(EndsTheProgram(register, () => Menu(register, "menuExit")));
         }
 
         // Job 3
@@ -380,9 +379,7 @@ namespace XTremeTweaks.Tests
         [Fact]
         public void Exit_ends_the_program()
         {
-            Open(new Main_Form());
-            Form exit = Open(new Exit_Restart());
-            Menu(exit, "menuExit");
+            Assert.True(EndsTheProgram(new Main_Form(), () => Menu(Open(new Exit_Restart()), "menuExit")));
             Assert.Empty(OpenForms());
         }
     }

@@ -167,6 +167,37 @@ namespace XTremeTweaks.Tests
             return opened;
         }
 
+        /// <summary>
+        /// Runs the main form's message loop, as Program does, and taps inside it. Returns whether
+        /// the tap ended the loop, which ends the program; if it did not, the form is closed.
+        /// </summary>
+        public static bool EndsTheProgram(Form main, Action tap)
+        {
+            bool tapped = false, closedByTest = false;
+            var timer = new Timer { Interval = 300 };
+            timer.Tick += (sender, e) =>
+            {
+                if (tapped)
+                {
+                    closedByTest = true;
+                    main.Close();
+                    return;
+                }
+                tapped = true;
+                tap();
+            };
+            timer.Start();
+            try
+            {
+                Application.Run(main);
+            }
+            finally
+            {
+                timer.Dispose();
+            }
+            return !closedByTest;
+        }
+
         [DllImport("libc")]
         private static extern int open(string path, int flags, int mode);
 
