@@ -297,9 +297,9 @@ namespace XTreme_Tweaks
 			// install ends. Nothing on the form repaints or responds in the meantime.
 			processSource = Process.Start(@"\windows\wceload.exe", @"\3Columns.cab /silent");
 			processSource.WaitForExit();
-			// WaitForExit returns only once the process has ended, so HasExited is true here. The
-			// registry write, hiding and CAB deletion below run whatever the install's outcome.
-			if (processSource.HasExited)
+			// The registry write, hiding and CAB deletion below run only when the install ends
+			// with exit code 0.
+			if (processSource.ExitCode == 0)
 			{
 				// Aplica as definições de Registry
 				Registry.SetValue(@"HKEY_LOCAL_MACHINE\Software\XTreme Tweaks\Settings\", "StartMenuColumns", @"3Columns", RegistryValueKind.String);
@@ -322,6 +322,7 @@ namespace XTreme_Tweaks
 					File.Delete (@"\3Columns.cab");
 				}
 			}
+			processSource.Close();
 		}
 		
 		/// <summary>
@@ -355,7 +356,7 @@ namespace XTreme_Tweaks
 			Process processSource = null;
 			processSource = Process.Start(@"\windows\wceload.exe", @"\4Columns.cab /silent");
 			processSource.WaitForExit();
-			if (processSource.HasExited)
+			if (processSource.ExitCode == 0)
 			{
 				// Aplica as definições de Registry
 				Registry.SetValue(@"HKEY_LOCAL_MACHINE\Software\XTreme Tweaks\Settings\", "StartMenuColumns", @"4Columns", RegistryValueKind.String);
@@ -376,6 +377,7 @@ namespace XTreme_Tweaks
 					File.Delete (@"\4Columns.cab");
 				}
 			}
+			processSource.Close();
 		}
 		
 		void StartMenuColumnsDropBox_5Columns_Click(object sender, EventArgs e)
@@ -644,6 +646,7 @@ namespace XTreme_Tweaks
 			PhoneKeypadDropBox_Black.Hide();
 			PhoneKeypadDropBox_Gray.Hide();
 			PhoneKeypadDropBox_Default.Hide();
+			FingerAuto2.Hide();
 			ScrollBarArrow.Enabled = true;
 			PhoneKeypadArrow.Enabled = true;
 			StartMenuColumnsArrow.Enabled = true;
@@ -668,6 +671,7 @@ namespace XTreme_Tweaks
 			PhoneKeypadDropBox_Black.Hide();
 			PhoneKeypadDropBox_Gray.Hide();
 			PhoneKeypadDropBox_Default.Hide();
+			FingerAuto2.Hide();
 			ScrollBarArrow.Enabled = true;
 			PhoneKeypadArrow.Enabled = true;
 			StartMenuColumnsArrow.Enabled = true;
@@ -692,6 +696,7 @@ namespace XTreme_Tweaks
 			PhoneKeypadDropBox_Black.Hide();
 			PhoneKeypadDropBox_Gray.Hide();
 			PhoneKeypadDropBox_Default.Hide();
+			FingerAuto2.Hide();
 			ScrollBarArrow.Enabled = true;
 			PhoneKeypadArrow.Enabled = true;
 			StartMenuColumnsArrow.Enabled = true;
@@ -743,7 +748,7 @@ namespace XTreme_Tweaks
 		
 		void LandscapeSUPPORT_Click(object sender, EventArgs e)
 		{
-			// Keeps the width at 268 but cuts the panel height from 380 to 188. AutoScroll then
+			// Keeps the width at 268 but cuts the panel height from 268 to 188. AutoScroll then
 			// lets the same content scroll within the shorter panel.
 			GUI_Tweaks_Panel.Size = new Size (268, 188);
 		}
@@ -896,7 +901,7 @@ namespace XTreme_Tweaks
 			GUI_Tweaks_Panel.Controls.Add(ScrollBarDropBox_Default);
 			GUI_Tweaks_Panel.Location = new Point(0, 0);
 			GUI_Tweaks_Panel.Name = "GUI_Tweaks_Panel";
-			GUI_Tweaks_Panel.Size = new Size(268, 380);
+			GUI_Tweaks_Panel.Size = new Size(268, 268);
 			// 
 			// PhoneKeypadDropBox_ButtonX
 			// 

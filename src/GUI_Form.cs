@@ -307,9 +307,9 @@ namespace XTreme_Tweaks
             // Blocks the UI thread until the installer ends, so the form does not repaint or take
             // taps meanwhile.
             proc.WaitForExit();
-             // After WaitForExit with no timeout the process has ended, so this block runs
-             // whenever the installer returns, whatever its exit code.
-             if (proc.HasExited)
+             // This block runs only when the installer ends with exit code 0; after a failed
+             // install the dropbox stays open and the cab stays in the root.
+             if (proc.ExitCode == 0)
             {
                 // The stored string must match the one StartMenuColumnsArrow_Click compares
                 // against ("3Columns"), or the next opening marks nothing.
@@ -333,6 +333,7 @@ namespace XTreme_Tweaks
                         System.IO.File.Delete("\\3Columns.cab");
                     }
             }
+            proc.Close();
 
 
         }
@@ -368,7 +369,7 @@ namespace XTreme_Tweaks
             proc = Process.Start(targetDir, "\\4Columns.cab /silent");
 
             proc.WaitForExit();
-             if (proc.HasExited)
+             if (proc.ExitCode == 0)
             {
                 Microsoft.Win32.Registry.SetValue("HKEY_LOCAL_MACHINE\\Software\\XTreme Tweaks\\Settings\\", "StartMenuColumns", "4Columns", RegistryValueKind.String);
                 StartMenuColumnsDropBox_4Columns.Image = Properties.Resources.DropBox_4Columns_inactive;
@@ -388,6 +389,7 @@ namespace XTreme_Tweaks
                         System.IO.File.Delete("\\4Columns.cab");
                     }
             }
+            proc.Close();
         }
 
         /// <summary>
@@ -421,7 +423,7 @@ namespace XTreme_Tweaks
             proc = Process.Start(targetDir, "\\5Columns.cab /silent");
 
             proc.WaitForExit();
-             if (proc.HasExited)
+             if (proc.ExitCode == 0)
             {
                 Microsoft.Win32.Registry.SetValue("HKEY_LOCAL_MACHINE\\Software\\XTreme Tweaks\\Settings\\", "StartMenuColumns", "5Columns", RegistryValueKind.String);
                 StartMenuColumnsDropBox_5Columns.Image = Properties.Resources.DropBox_5Columns_inactive;
@@ -441,6 +443,7 @@ namespace XTreme_Tweaks
                         System.IO.File.Delete("\\5Columns.cab");
                     }
             }
+            proc.Close();
         }
 
         /// <summary>
@@ -555,7 +558,7 @@ namespace XTreme_Tweaks
             proc = Process.Start(targetDir, "\\ScrollBarWhite.cab /silent");
 
             proc.WaitForExit();
-             if (proc.HasExited)
+             if (proc.ExitCode == 0)
             {
                 Microsoft.Win32.Registry.SetValue("HKEY_LOCAL_MACHINE\\Software\\XTreme Tweaks\\Settings\\", "ScrollBar", "White", RegistryValueKind.String);
                 ScrollBarDropBox_White.Image = Properties.Resources.DropBox_White_inactive;
@@ -575,6 +578,7 @@ namespace XTreme_Tweaks
                         System.IO.File.Delete("\\ScrollBarWhite.cab");
                     }
             }
+            proc.Close();
         }
 
         /// <summary>
@@ -607,7 +611,7 @@ namespace XTreme_Tweaks
             proc = Process.Start(targetDir, "\\ScrollBarGray.cab /silent");
 
             proc.WaitForExit();
-             if (proc.HasExited)
+             if (proc.ExitCode == 0)
             {
                 Microsoft.Win32.Registry.SetValue("HKEY_LOCAL_MACHINE\\Software\\XTreme Tweaks\\Settings\\", "ScrollBar", "Gray", RegistryValueKind.String);
                 ScrollBarDropBox_Gray.Image = Properties.Resources.DropBox_Gray_inactive;
@@ -627,6 +631,7 @@ namespace XTreme_Tweaks
                         System.IO.File.Delete("\\ScrollBarGray.cab");
                     }
             }
+            proc.Close();
         }
 
         /// <summary>
@@ -660,7 +665,7 @@ namespace XTreme_Tweaks
             proc = Process.Start(targetDir, "\\ScrollBarDefault.cab /silent");
 
             proc.WaitForExit();
-             if (proc.HasExited)
+             if (proc.ExitCode == 0)
             {
                 Microsoft.Win32.Registry.SetValue("HKEY_LOCAL_MACHINE\\Software\\XTreme Tweaks\\Settings\\", "ScrollBar", "Default", RegistryValueKind.String);
                 ScrollBarDropBox_Default.Image = Properties.Resources.DropBox_Default_inactive;
@@ -680,11 +685,12 @@ namespace XTreme_Tweaks
                         System.IO.File.Delete("\\ScrollBarDefault.cab");
                     }
             }
+            proc.Close();
         }
 
         /// <summary>
         /// Opens the keypad colour dropbox at (223,476). Its bottom edge, 476+240 = 716, stays
-        /// inside the 760-high panel. The options sit at y 541, 593 and 645.
+        /// inside the panel's scroll range. The options sit at y 541, 593 and 645.
         /// </summary>
         private void PhoneKeypadArrow_Click(object sender, EventArgs e)
         {
@@ -721,8 +727,8 @@ namespace XTreme_Tweaks
             PhoneKeypadEMPTY.Refresh();
             PhoneKeypadArrow.Refresh();
             
-            // FingerAuto2 appears only while this dropbox is open. The X handler below is the one
-            // that hides it again.
+            // FingerAuto2 appears only while this dropbox is open. The X handler and each choice
+            // below hide it again.
             FingerAuto2.Show();
             
             StartMenuColumnsArrow.Enabled = false;
@@ -798,7 +804,7 @@ namespace XTreme_Tweaks
             proc = Process.Start(targetDir, "\\PhoneKeypadBlack.cab /silent");
 
             proc.WaitForExit();
-             if (proc.HasExited)
+             if (proc.ExitCode == 0)
             {
                 Microsoft.Win32.Registry.SetValue("HKEY_LOCAL_MACHINE\\Software\\XTreme Tweaks\\Settings\\", "PhoneKeypad", "Black", RegistryValueKind.String);
                 PhoneKeypadDropBox_Black.Image = Properties.Resources.DropBox_Black_inactive;
@@ -808,6 +814,7 @@ namespace XTreme_Tweaks
 	        PhoneKeypadDropBox_Black.Hide();  
 	        PhoneKeypadDropBox_Gray.Hide();  
 	        PhoneKeypadDropBox_Default.Hide();
+	        FingerAuto2.Hide();
                 
 	        ScrollBarArrow.Enabled = true;
 	        PhoneKeypadArrow.Enabled = true;
@@ -818,6 +825,7 @@ namespace XTreme_Tweaks
                         System.IO.File.Delete("\\PhoneKeypadBlack.cab");
                     }
             }
+            proc.Close();
         }
 
         /// <summary>
@@ -850,7 +858,7 @@ namespace XTreme_Tweaks
             proc = Process.Start(targetDir, "\\PhoneKeypadGray.cab /silent");
 
             proc.WaitForExit();
-             if (proc.HasExited)
+             if (proc.ExitCode == 0)
             {
                 Microsoft.Win32.Registry.SetValue("HKEY_LOCAL_MACHINE\\Software\\XTreme Tweaks\\Settings\\", "PhoneKeypad", "Gray", RegistryValueKind.String);
                 PhoneKeypadDropBox_Gray.Image = Properties.Resources.DropBox_Gray_inactive;
@@ -860,6 +868,7 @@ namespace XTreme_Tweaks
 	        PhoneKeypadDropBox_Black.Hide();  
 	        PhoneKeypadDropBox_Gray.Hide();  
 	        PhoneKeypadDropBox_Default.Hide();
+	        FingerAuto2.Hide();
                 
 	        ScrollBarArrow.Enabled = true;
 	        PhoneKeypadArrow.Enabled = true;
@@ -870,6 +879,7 @@ namespace XTreme_Tweaks
                         System.IO.File.Delete("\\PhoneKeypadGray.cab");
                     }
             }
+            proc.Close();
         }
 	
         /// <summary>
@@ -903,7 +913,7 @@ namespace XTreme_Tweaks
             proc = Process.Start(targetDir, "\\PhoneKeypadDefault.cab /silent");
 
             proc.WaitForExit();
-             if (proc.HasExited)
+             if (proc.ExitCode == 0)
             {
                 Microsoft.Win32.Registry.SetValue("HKEY_LOCAL_MACHINE\\Software\\XTreme Tweaks\\Settings\\", "PhoneKeypad", "Default", RegistryValueKind.String);
                 PhoneKeypadDropBox_Default.Image = Properties.Resources.DropBox_Default_inactive;
@@ -913,6 +923,7 @@ namespace XTreme_Tweaks
 	        PhoneKeypadDropBox_Black.Hide();  
 	        PhoneKeypadDropBox_Gray.Hide();  
 	        PhoneKeypadDropBox_Default.Hide();
+	        FingerAuto2.Hide();
                 
 	        ScrollBarArrow.Enabled = true;
 	        PhoneKeypadArrow.Enabled = true;
@@ -923,6 +934,7 @@ namespace XTreme_Tweaks
                         System.IO.File.Delete("\\PhoneKeypadDefault.cab");
                     }
             }
+            proc.Close();
         }
 	
         /// <summary>
@@ -966,11 +978,12 @@ namespace XTreme_Tweaks
             Microsoft.Win32.Registry.SetValue("HKEY_LOCAL_MACHINE\\Software\\XTreme Tweaks\\Settings\\", "ClearType", "OFF", RegistryValueKind.String);
         	try
         	{
-    // OpenSubKey returns null when the key is absent, and DeleteValue with true throws when the
-    // value is absent. The empty catch turns both into no-ops, so turning it off twice is
+    // OpenSubKey returns null when the key is absent, which the empty catch turns into a no-op,
+    // and DeleteValue with false passes over an absent value, so turning it off twice is
     // harmless.
     var Key = Registry.LocalMachine.OpenSubKey(@"System\GDI\ClearTypeSettings", true);
-    Key.DeleteValue("OffOnRotation", true);
+    Key.DeleteValue("OffOnRotation", false);
+    Key.Close();
 		}
         	catch
 		{
@@ -989,8 +1002,8 @@ namespace XTreme_Tweaks
         #region Landscape support
         /// <summary>
         /// The button is at x 500, right of the 480-wide rows. Tapping it cuts the panel height
-        /// from 760 to 376 so the rows scroll inside a shorter view. Nothing in this form sets the
-        /// height back to 760.
+        /// from 536 to 376 so the rows scroll inside a shorter view. Nothing in this form sets the
+        /// height back to 536.
         /// </summary>
         private void LandscapeSUPPORT_Click(object sender, EventArgs e)
         {
@@ -1129,7 +1142,7 @@ namespace XTreme_Tweaks
             this.GUI_Tweaks_Panel.Controls.Add(this.ScrollBarDropBox_Default);
             this.GUI_Tweaks_Panel.Location = new Point(0, 0);
             this.GUI_Tweaks_Panel.Name = "GUI_Tweaks_Panel";
-            this.GUI_Tweaks_Panel.Size = new Size(536, 760);
+            this.GUI_Tweaks_Panel.Size = new Size(536, 536);
             // PhoneKeypadDropBox_ButtonX
             this.PhoneKeypadDropBox_ButtonX.Location = new Point(418, 476);
             this.PhoneKeypadDropBox_ButtonX.Name = "PhoneKeypadDropBox_ButtonX";

@@ -39,8 +39,8 @@ namespace XTreme_Tweaks
 		private System.Windows.Forms.MenuItem menuRestore;
 		private System.Windows.Forms.MenuItem menuRestart;
 		/// <summary>
-		/// The panel is 380 high, but its content reaches y 531. AutoScroll therefore gives it a
-		/// scroll range covering the lower rows and the drop box.
+		/// The panel is 268 high, the portrait client height, but its content reaches y 531.
+		/// AutoScroll therefore gives it a scroll range covering the lower rows and the drop box.
 		/// </summary>
 		private System.Windows.Forms.Panel Other_Tweaks_Panel;
 		private System.Windows.Forms.PictureBox TitleBar_OtherTweaks;
@@ -266,7 +266,7 @@ namespace XTreme_Tweaks
 			this.Other_Tweaks_Panel.Controls.Add(this.TitleBar_OtherTweaks);
 			this.Other_Tweaks_Panel.Location = new System.Drawing.Point(0, 0);
 			this.Other_Tweaks_Panel.Name = "Other_Tweaks_Panel";
-			this.Other_Tweaks_Panel.Size = new System.Drawing.Size(268, 380);
+			this.Other_Tweaks_Panel.Size = new System.Drawing.Size(268, 268);
 			// 
 			// RightSoftKeyDropBox_ButtonX
 			// 
@@ -1166,7 +1166,7 @@ namespace XTreme_Tweaks
         /// </summary>
         void LandscapeSUPPORT_Click(object sender, System.EventArgs e)
         {
-        	// The height goes from 380 to 188. Nothing on this form sets it back to 380.
+        	// The height goes from 268 to 188. Nothing on this form sets it back to 268.
         	Other_Tweaks_Panel.Size = new Size(268, 188);
         }
 	}

@@ -94,7 +94,7 @@ namespace XTreme_Tweaks
 		private System.Windows.Forms.MenuItem menuRestart;
 		/// <summary>
 		/// This holds every row. AutoScroll is needed because the content reaches y 1148
-		/// (FingerAuto at 1098, 50 tall) while the panel is only 760 tall.
+		/// (FingerAuto at 1098, 50 tall) while the panel is only 536 tall.
 		/// </summary>
 		private System.Windows.Forms.Panel Other_Tweaks_Panel;
 
@@ -312,7 +312,7 @@ namespace XTreme_Tweaks
 			this.Other_Tweaks_Panel.Controls.Add(this.TitleBar_OtherTweaks);
 			this.Other_Tweaks_Panel.Location = new System.Drawing.Point(0, 0);
 			this.Other_Tweaks_Panel.Name = "Other_Tweaks_Panel";
-			this.Other_Tweaks_Panel.Size = new System.Drawing.Size(536, 760);
+			this.Other_Tweaks_Panel.Size = new System.Drawing.Size(536, 536);
 			// 
 			// RightSoftKeyDropBox_ButtonX
 			// 
@@ -788,14 +788,14 @@ namespace XTreme_Tweaks
 			// Modify Registry
 			Registry.SetValue(@"HKEY_LOCAL_MACHINE\Software\XTreme Tweaks\Settings\", "AutoLock", "OFF", RegistryValueKind.String);
 			// Disabling removes both values rather than writing zeros, and the enable handler
-			// recreates them. If AutoDeviceLockEnable is absent, the throw also skips deleting the
-			// timeout.
+			// recreates them. If AutoDeviceLockEnable is absent, the timeout is still deleted.
 			try
 			{
 				RegistryKey myKeyBackLight;
 				myKeyBackLight = Registry.CurrentUser.OpenSubKey(@"ControlPanel\BackLight", true);
-			myKeyBackLight.DeleteValue("AutoDeviceLockEnable", true);
-				myKeyBackLight.DeleteValue("AutoDeviceLockTimeout", true);
+			myKeyBackLight.DeleteValue("AutoDeviceLockEnable", false);
+				myKeyBackLight.DeleteValue("AutoDeviceLockTimeout", false);
+				myKeyBackLight.Close();
 			}
 			catch {}
 			
@@ -823,13 +823,14 @@ namespace XTreme_Tweaks
 			// Modify Registry
 			Registry.SetValue(@"HKEY_LOCAL_MACHINE\Software\XTreme Tweaks\Settings\", "SMSThreading", "ON", RegistryValueKind.String);
 			// Threading on is represented by the absence of SMSInboxThreadingDisabled, so the
-			// value is deleted. A missing OEM key or value throws and is ignored, which leaves the
-			// same end state.
+			// value is deleted. A missing OEM key throws and a missing value is passed over, both
+			// leaving the same end state.
 			try
 			{
 				RegistryKey myKeySMSThreading;
 				myKeySMSThreading = Registry.CurrentUser.OpenSubKey(@"Software\Microsoft\Inbox\Settings\OEM",true);
-				myKeySMSThreading.DeleteValue("SMSInboxThreadingDisabled",true);
+				myKeySMSThreading.DeleteValue("SMSInboxThreadingDisabled",false);
+				myKeySMSThreading.Close();
 			}
 			catch {}
 			
@@ -882,12 +883,14 @@ namespace XTreme_Tweaks
 			
 			// Modify Registry
 			Registry.SetValue(@"HKEY_LOCAL_MACHINE\Software\XTreme Tweaks\Settings\", "CustomerFeedback", "ON", RegistryValueKind.String);
-			// Shown means no Hide value exists; an absent key or value throws and is ignored.
+			// Shown means no Hide value exists; an absent key throws and is ignored, and an absent
+			// value is passed over.
 			try
 			{
 				RegistryKey myKeyCustomerFeedback;
 				myKeyCustomerFeedback = Registry.LocalMachine.OpenSubKey(@"ControlPanel\Customer Feedback",true);
-				myKeyCustomerFeedback.DeleteValue("Hide", true);
+				myKeyCustomerFeedback.DeleteValue("Hide", false);
+				myKeyCustomerFeedback.Close();
 			}
 			catch {}
 						
@@ -949,7 +952,8 @@ namespace XTreme_Tweaks
 			{
 				RegistryKey myKeyErrorReporting;
 				myKeyErrorReporting = Registry.LocalMachine.OpenSubKey(@"ControlPanel\Error Reporting",true);
-				myKeyErrorReporting.DeleteValue("Hide", true);
+				myKeyErrorReporting.DeleteValue("Hide", false);
+				myKeyErrorReporting.Close();
 			}
 			catch {}
 			// This runs outside the try, so dumps are enabled even when deleting Hide failed.
@@ -1032,17 +1036,19 @@ namespace XTreme_Tweaks
 			
 			// Modify Registry
 			Registry.SetValue(@"HKEY_LOCAL_MACHINE\Software\XTreme Tweaks\Settings\", "InCallRecording", "OFF", RegistryValueKind.String);
-			// The deletions happen in order, so if Enabled is missing, the throw skips both Voice
-			// values.
+			// The deletions happen in order; if Enabled is missing, both Voice values are still
+			// deleted.
 			try
 			{
 				RegistryKey myKeyAudioRecording;
 				myKeyAudioRecording = Registry.LocalMachine.OpenSubKey(@"System\AudioRecording",true);
-				myKeyAudioRecording.DeleteValue("Enabled", true);
+				myKeyAudioRecording.DeleteValue("Enabled", false);
+				myKeyAudioRecording.Close();
 				RegistryKey myKeyICR;
 				myKeyICR = Registry.LocalMachine.OpenSubKey(@"Software\Microsoft\Voice",true);
-				myKeyICR.DeleteValue("EnableCallRecordMenuItem", true);
-				myKeyICR.DeleteValue("AllowInCallRecording", true);
+				myKeyICR.DeleteValue("EnableCallRecordMenuItem", false);
+				myKeyICR.DeleteValue("AllowInCallRecording", false);
+				myKeyICR.Close();
 			}
 			catch {}
 			
@@ -1243,8 +1249,7 @@ namespace XTreme_Tweaks
 			Registry.SetValue(@"HKEY_LOCAL_MACHINE\Software\HTC\SmartTouch\Adobe Reader", "Mode", "4", RegistryValueKind.DWord);  
 			Registry.SetValue(@"HKEY_LOCAL_MACHINE\Software\HTC\SmartTouch\Adobe Reader", "WheelCount", "2", RegistryValueKind.DWord);  
 			// Album is the only entry with FirstThreshold and Threshold. SmartTouchOFF_Click
-			// deletes both, and deleting an absent value throws, so the two lists must stay in
-			// step.
+			// deletes both, so the two lists must stay in step.
 			Registry.SetValue(@"HKEY_LOCAL_MACHINE\Software\HTC\SmartTouch\Album", "ClassName", "HTCAlbumClass", RegistryValueKind.String);  
 			Registry.SetValue(@"HKEY_LOCAL_MACHINE\Software\HTC\SmartTouch\Album", "Mode", "4", RegistryValueKind.DWord);  
 			Registry.SetValue(@"HKEY_LOCAL_MACHINE\Software\HTC\SmartTouch\Album", "WheelCount", "2", RegistryValueKind.DWord);  
@@ -1386,246 +1391,243 @@ namespace XTreme_Tweaks
 			
 			// Modify Registry
 			Registry.SetValue(@"HKEY_LOCAL_MACHINE\Software\XTreme Tweaks\Settings\", "SmartTouch", "OFF", RegistryValueKind.String);
-			// Each DeleteValue call with true throws when the value is absent, and OpenSubKey
-			// returns null for a missing key, so the next call throws as well. In both cases the
-			// catch skips every remaining app, so the tree can be left partly cleared.
+			// DeleteValue passes over an absent value because its second argument is false, and
+			// OpenSubKey returns null for a missing key, which the calls pass over. A gap skips
+			// only its own app, and the tree delete at the end still runs.
 			try
 			{
 				RegistryKey myKeySTAdobeReader;
 				myKeySTAdobeReader = Registry.LocalMachine.OpenSubKey(@"Software\HTC\SmartTouch\Adobe Reader",true);
-				myKeySTAdobeReader.DeleteValue("ClassName", true);
-				myKeySTAdobeReader.DeleteValue("Mode", true);
-				myKeySTAdobeReader.DeleteValue("WheelCount", true);
-				myKeySTAdobeReader.Close();
+				myKeySTAdobeReader?.DeleteValue("ClassName", false);
+				myKeySTAdobeReader?.DeleteValue("Mode", false);
+				myKeySTAdobeReader?.DeleteValue("WheelCount", false);
+				myKeySTAdobeReader?.Close();
 				RegistryKey myKeySTAlbum;
 				myKeySTAlbum = Registry.LocalMachine.OpenSubKey(@"Software\HTC\SmartTouch\Album",true);
-				myKeySTAlbum.DeleteValue("ClassName", true);
-				myKeySTAlbum.DeleteValue("Mode", true);
-				myKeySTAlbum.DeleteValue("WheelCount", true);
-				myKeySTAlbum.DeleteValue("FirstThreshold", true);
-				myKeySTAlbum.DeleteValue("Threshold", true);
-				myKeySTAlbum.Close();
+				myKeySTAlbum?.DeleteValue("ClassName", false);
+				myKeySTAlbum?.DeleteValue("Mode", false);
+				myKeySTAlbum?.DeleteValue("WheelCount", false);
+				myKeySTAlbum?.DeleteValue("FirstThreshold", false);
+				myKeySTAlbum?.DeleteValue("Threshold", false);
+				myKeySTAlbum?.Close();
 				RegistryKey myKeySTCalculator;
 				myKeySTCalculator = Registry.LocalMachine.OpenSubKey(@"Software\HTC\SmartTouch\Calculator",true);
-				myKeySTCalculator.DeleteValue("ClassName", true);
-				myKeySTCalculator.DeleteValue("Mode", true);
-				myKeySTCalculator.DeleteValue("WheelCount", true);
-				myKeySTCalculator.Close();
+				myKeySTCalculator?.DeleteValue("ClassName", false);
+				myKeySTCalculator?.DeleteValue("Mode", false);
+				myKeySTCalculator?.DeleteValue("WheelCount", false);
+				myKeySTCalculator?.Close();
 				RegistryKey myKeySTCalendar;
 				myKeySTCalendar = Registry.LocalMachine.OpenSubKey(@"Software\HTC\SmartTouch\Calendar",true);
-				myKeySTCalendar.DeleteValue("ClassName", true);
-				myKeySTCalendar.DeleteValue("Mode", true);
-				myKeySTCalendar.DeleteValue("WheelCount", true);
-				myKeySTCalendar.Close();
+				myKeySTCalendar?.DeleteValue("ClassName", false);
+				myKeySTCalendar?.DeleteValue("Mode", false);
+				myKeySTCalendar?.DeleteValue("WheelCount", false);
+				myKeySTCalendar?.Close();
 				RegistryKey myKeySTCallHistory;
 				myKeySTCallHistory = Registry.LocalMachine.OpenSubKey(@"Software\HTC\SmartTouch\Call History",true);
-				myKeySTCallHistory.DeleteValue("ClassName", true);
-				myKeySTCallHistory.DeleteValue("Mode", true);
-				myKeySTCallHistory.DeleteValue("WheelCount", true);
-				myKeySTCallHistory.Close();
+				myKeySTCallHistory?.DeleteValue("ClassName", false);
+				myKeySTCallHistory?.DeleteValue("Mode", false);
+				myKeySTCallHistory?.DeleteValue("WheelCount", false);
+				myKeySTCallHistory?.Close();
 				RegistryKey myKeySTContacts;
 				myKeySTContacts = Registry.LocalMachine.OpenSubKey(@"Software\HTC\SmartTouch\Contacts",true);
-				myKeySTContacts.DeleteValue("ClassName", true);
-				myKeySTContacts.DeleteValue("Mode", true);
-				myKeySTContacts.DeleteValue("WheelCount", true);
-				myKeySTContacts.Close();
+				myKeySTContacts?.DeleteValue("ClassName", false);
+				myKeySTContacts?.DeleteValue("Mode", false);
+				myKeySTContacts?.DeleteValue("WheelCount", false);
+				myKeySTContacts?.Close();
 				RegistryKey myKeySTDesktop;
 				myKeySTDesktop = Registry.LocalMachine.OpenSubKey(@"Software\HTC\SmartTouch\Desktop",true);
-				myKeySTDesktop.DeleteValue("ClassName", true);
-				myKeySTDesktop.DeleteValue("Mode", true);
-				myKeySTDesktop.DeleteValue("WheelCount", true);
-				myKeySTDesktop.Close();
+				myKeySTDesktop?.DeleteValue("ClassName", false);
+				myKeySTDesktop?.DeleteValue("Mode", false);
+				myKeySTDesktop?.DeleteValue("WheelCount", false);
+				myKeySTDesktop?.Close();
 				RegistryKey myKeySTDialog;
 				myKeySTDialog = Registry.LocalMachine.OpenSubKey(@"Software\HTC\SmartTouch\Dialog",true);
-				myKeySTDialog.DeleteValue("ClassName", true);
-				myKeySTDialog.DeleteValue("Mode", true);
-				myKeySTDialog.DeleteValue("WheelCount", true);
-				myKeySTDialog.Close();
+				myKeySTDialog?.DeleteValue("ClassName", false);
+				myKeySTDialog?.DeleteValue("Mode", false);
+				myKeySTDialog?.DeleteValue("WheelCount", false);
+				myKeySTDialog?.Close();
 				RegistryKey myKeySTExcelMobile;
 				myKeySTExcelMobile = Registry.LocalMachine.OpenSubKey(@"Software\HTC\SmartTouch\Excel Mobile",true);
-				myKeySTExcelMobile.DeleteValue("ClassName", true);
-				myKeySTExcelMobile.DeleteValue("Mode", true);
-				myKeySTExcelMobile.DeleteValue("WheelCount", true);
-				myKeySTExcelMobile.Close();
+				myKeySTExcelMobile?.DeleteValue("ClassName", false);
+				myKeySTExcelMobile?.DeleteValue("Mode", false);
+				myKeySTExcelMobile?.DeleteValue("WheelCount", false);
+				myKeySTExcelMobile?.Close();
 				RegistryKey myKeySTExplore;
 				myKeySTExplore = Registry.LocalMachine.OpenSubKey(@"Software\HTC\SmartTouch\Explore",true);
-				myKeySTExplore.DeleteValue("ClassName", true);
-				myKeySTExplore.DeleteValue("Mode", true);
-				myKeySTExplore.DeleteValue("WheelCount", true);
-				myKeySTExplore.Close();
+				myKeySTExplore?.DeleteValue("ClassName", false);
+				myKeySTExplore?.DeleteValue("Mode", false);
+				myKeySTExplore?.DeleteValue("WheelCount", false);
+				myKeySTExplore?.Close();
 				RegistryKey myKeySTFileExplorer;
 				myKeySTFileExplorer = Registry.LocalMachine.OpenSubKey(@"Software\HTC\SmartTouch\File Explorer",true);
-				myKeySTFileExplorer.DeleteValue("ClassName", true);
-				myKeySTFileExplorer.DeleteValue("Mode", true);
-				myKeySTFileExplorer.DeleteValue("WheelCount", true);
-				myKeySTFileExplorer.Close();
+				myKeySTFileExplorer?.DeleteValue("ClassName", false);
+				myKeySTFileExplorer?.DeleteValue("Mode", false);
+				myKeySTFileExplorer?.DeleteValue("WheelCount", false);
+				myKeySTFileExplorer?.Close();
 				RegistryKey myKeySTInternetExplorer;
 				myKeySTInternetExplorer = Registry.LocalMachine.OpenSubKey(@"Software\HTC\SmartTouch\Internet Explorer",true);
-				myKeySTInternetExplorer.DeleteValue("ClassName", true);
-				myKeySTInternetExplorer.DeleteValue("Mode", true);
-				myKeySTInternetExplorer.DeleteValue("WheelCount", true);
-				myKeySTInternetExplorer.Close();
+				myKeySTInternetExplorer?.DeleteValue("ClassName", false);
+				myKeySTInternetExplorer?.DeleteValue("Mode", false);
+				myKeySTInternetExplorer?.DeleteValue("WheelCount", false);
+				myKeySTInternetExplorer?.Close();
 				RegistryKey myKeySTJBlend;
 				myKeySTJBlend = Registry.LocalMachine.OpenSubKey(@"Software\HTC\SmartTouch\JBlend",true);
-				myKeySTJBlend.DeleteValue("ClassName", true);
-				myKeySTJBlend.DeleteValue("Mode", true);
-				myKeySTJBlend.DeleteValue("WheelCount", true);
-				myKeySTJBlend.Close();
+				myKeySTJBlend?.DeleteValue("ClassName", false);
+				myKeySTJBlend?.DeleteValue("Mode", false);
+				myKeySTJBlend?.DeleteValue("WheelCount", false);
+				myKeySTJBlend?.Close();
 				RegistryKey myKeySTLiveSearch;
 				myKeySTLiveSearch = Registry.LocalMachine.OpenSubKey(@"Software\HTC\SmartTouch\Live Search",true);
-				myKeySTLiveSearch.DeleteValue("ClassName", true);
-				myKeySTLiveSearch.DeleteValue("Mode", true);
-				myKeySTLiveSearch.DeleteValue("WheelCount", true);
-				myKeySTLiveSearch.Close();
+				myKeySTLiveSearch?.DeleteValue("ClassName", false);
+				myKeySTLiveSearch?.DeleteValue("Mode", false);
+				myKeySTLiveSearch?.DeleteValue("WheelCount", false);
+				myKeySTLiveSearch?.Close();
 				RegistryKey myKeySTMP3Trimmer;
 				myKeySTMP3Trimmer = Registry.LocalMachine.OpenSubKey(@"Software\HTC\SmartTouch\MP3 Trimmer",true);
-				myKeySTMP3Trimmer.DeleteValue("ClassName", true);
-				myKeySTMP3Trimmer.DeleteValue("Mode", true);
-				myKeySTMP3Trimmer.DeleteValue("WheelCount", true);
-				myKeySTMP3Trimmer.Close();
+				myKeySTMP3Trimmer?.DeleteValue("ClassName", false);
+				myKeySTMP3Trimmer?.DeleteValue("Mode", false);
+				myKeySTMP3Trimmer?.DeleteValue("WheelCount", false);
+				myKeySTMP3Trimmer?.Close();
 				RegistryKey myKeySTMSNMoney;
 				myKeySTMSNMoney = Registry.LocalMachine.OpenSubKey(@"Software\HTC\SmartTouch\MSN Money",true);
-				myKeySTMSNMoney.DeleteValue("ClassName", true);
-				myKeySTMSNMoney.DeleteValue("Mode", true);
-				myKeySTMSNMoney.DeleteValue("WheelCount", true);
-				myKeySTMSNMoney.Close();
+				myKeySTMSNMoney?.DeleteValue("ClassName", false);
+				myKeySTMSNMoney?.DeleteValue("Mode", false);
+				myKeySTMSNMoney?.DeleteValue("WheelCount", false);
+				myKeySTMSNMoney?.Close();
 				RegistryKey myKeySTMSNWeather;
 				myKeySTMSNWeather = Registry.LocalMachine.OpenSubKey(@"Software\HTC\SmartTouch\MSN Weather",true);
-				myKeySTMSNWeather.DeleteValue("ClassName", true);
-				myKeySTMSNWeather.DeleteValue("Mode", true);
-				myKeySTMSNWeather.DeleteValue("WheelCount", true);
-				myKeySTMSNWeather.Close();
+				myKeySTMSNWeather?.DeleteValue("ClassName", false);
+				myKeySTMSNWeather?.DeleteValue("Mode", false);
+				myKeySTMSNWeather?.DeleteValue("WheelCount", false);
+				myKeySTMSNWeather?.Close();
 				RegistryKey myKeySTNotes;
 				myKeySTNotes = Registry.LocalMachine.OpenSubKey(@"Software\HTC\SmartTouch\Notes",true);
-				myKeySTNotes.DeleteValue("ClassName", true);
-				myKeySTNotes.DeleteValue("Mode", true);
-				myKeySTNotes.DeleteValue("WheelCount", true);
-				myKeySTNotes.Close();
+				myKeySTNotes?.DeleteValue("ClassName", false);
+				myKeySTNotes?.DeleteValue("Mode", false);
+				myKeySTNotes?.DeleteValue("WheelCount", false);
+				myKeySTNotes?.Close();
 				RegistryKey myKeySTOneNoteMobile;
 				myKeySTOneNoteMobile = Registry.LocalMachine.OpenSubKey(@"Software\HTC\SmartTouch\OneNote Mobile",true);
-				myKeySTOneNoteMobile.DeleteValue("ClassName", true);
-				myKeySTOneNoteMobile.DeleteValue("Mode", true);
-				myKeySTOneNoteMobile.DeleteValue("WheelCount", true);
-				myKeySTOneNoteMobile.Close();
+				myKeySTOneNoteMobile?.DeleteValue("ClassName", false);
+				myKeySTOneNoteMobile?.DeleteValue("Mode", false);
+				myKeySTOneNoteMobile?.DeleteValue("WheelCount", false);
+				myKeySTOneNoteMobile?.Close();
 				RegistryKey myKeySTOperaBrowser;
 				myKeySTOperaBrowser = Registry.LocalMachine.OpenSubKey(@"Software\HTC\SmartTouch\Opera Browser",true);
-				myKeySTOperaBrowser.DeleteValue("ClassName", true);
-				myKeySTOperaBrowser.DeleteValue("Mode", true);
-				myKeySTOperaBrowser.DeleteValue("WheelCount", true);
-				myKeySTOperaBrowser.Close();
+				myKeySTOperaBrowser?.DeleteValue("ClassName", false);
+				myKeySTOperaBrowser?.DeleteValue("Mode", false);
+				myKeySTOperaBrowser?.DeleteValue("WheelCount", false);
+				myKeySTOperaBrowser?.Close();
 				RegistryKey myKeySTOperaMobile;
 				myKeySTOperaMobile = Registry.LocalMachine.OpenSubKey(@"Software\HTC\SmartTouch\OperaMobile",true);
-				myKeySTOperaMobile.DeleteValue("ClassName", true);
-				myKeySTOperaMobile.DeleteValue("Mode", true);
-				myKeySTOperaMobile.DeleteValue("WheelCount", true);
-				myKeySTOperaMobile.Close();
+				myKeySTOperaMobile?.DeleteValue("ClassName", false);
+				myKeySTOperaMobile?.DeleteValue("Mode", false);
+				myKeySTOperaMobile?.DeleteValue("WheelCount", false);
+				myKeySTOperaMobile?.Close();
 				RegistryKey myKeySTOutlookE;
 				myKeySTOutlookE = Registry.LocalMachine.OpenSubKey(@"Software\HTC\SmartTouch\Outlook E-mail",true);
-				myKeySTOutlookE.DeleteValue("ClassName", true);
-				myKeySTOutlookE.DeleteValue("Mode", true);
-				myKeySTOutlookE.DeleteValue("WheelCount", true);
-				myKeySTOutlookE.Close();
+				myKeySTOutlookE?.DeleteValue("ClassName", false);
+				myKeySTOutlookE?.DeleteValue("Mode", false);
+				myKeySTOutlookE?.DeleteValue("WheelCount", false);
+				myKeySTOutlookE?.Close();
 				RegistryKey myKeySTPhone;
 				myKeySTPhone = Registry.LocalMachine.OpenSubKey(@"Software\HTC\SmartTouch\Phone",true);
-				myKeySTPhone.DeleteValue("ClassName", true);
-				myKeySTPhone.DeleteValue("Mode", true);
-				myKeySTPhone.DeleteValue("WheelCount", true);
-				myKeySTPhone.Close();
+				myKeySTPhone?.DeleteValue("ClassName", false);
+				myKeySTPhone?.DeleteValue("Mode", false);
+				myKeySTPhone?.DeleteValue("WheelCount", false);
+				myKeySTPhone?.Close();
 				RegistryKey myKeySTPhone2;
 				myKeySTPhone2 = Registry.LocalMachine.OpenSubKey(@"Software\HTC\SmartTouch\Phone 2",true);
-				myKeySTPhone2.DeleteValue("ClassName", true);
-				myKeySTPhone2.DeleteValue("Mode", true);
-				myKeySTPhone2.DeleteValue("WheelCount", true);
-				myKeySTPhone2.Close();
+				myKeySTPhone2?.DeleteValue("ClassName", false);
+				myKeySTPhone2?.DeleteValue("Mode", false);
+				myKeySTPhone2?.DeleteValue("WheelCount", false);
+				myKeySTPhone2?.Close();
 				RegistryKey myKeySTPicturesVideos;
 				myKeySTPicturesVideos = Registry.LocalMachine.OpenSubKey(@"Software\HTC\SmartTouch\Pictures & Videos",true);
-				myKeySTPicturesVideos.DeleteValue("ClassName", true);
-				myKeySTPicturesVideos.DeleteValue("Mode", true);
-				myKeySTPicturesVideos.DeleteValue("WheelCount", true);
-				myKeySTPicturesVideos.Close();
+				myKeySTPicturesVideos?.DeleteValue("ClassName", false);
+				myKeySTPicturesVideos?.DeleteValue("Mode", false);
+				myKeySTPicturesVideos?.DeleteValue("WheelCount", false);
+				myKeySTPicturesVideos?.Close();
 				RegistryKey myKeySTPowerPointMobile;
 				myKeySTPowerPointMobile = Registry.LocalMachine.OpenSubKey(@"Software\HTC\SmartTouch\PowerPoint Mobile",true);
-				myKeySTPowerPointMobile.DeleteValue("ClassName", true);
-				myKeySTPowerPointMobile.DeleteValue("Mode", true);
-				myKeySTPowerPointMobile.DeleteValue("WheelCount", true);
-				myKeySTPowerPointMobile.Close();
+				myKeySTPowerPointMobile?.DeleteValue("ClassName", false);
+				myKeySTPowerPointMobile?.DeleteValue("Mode", false);
+				myKeySTPowerPointMobile?.DeleteValue("WheelCount", false);
+				myKeySTPowerPointMobile?.Close();
 				RegistryKey myKeySTRescoExplorer;
 				myKeySTRescoExplorer = Registry.LocalMachine.OpenSubKey(@"Software\HTC\SmartTouch\RescoExplorer",true);
-				myKeySTRescoExplorer.DeleteValue("ClassName", true);
-				myKeySTRescoExplorer.DeleteValue("Mode", true);
-				myKeySTRescoExplorer.DeleteValue("WheelCount", true);
-				myKeySTRescoExplorer.Close();
+				myKeySTRescoExplorer?.DeleteValue("ClassName", false);
+				myKeySTRescoExplorer?.DeleteValue("Mode", false);
+				myKeySTRescoExplorer?.DeleteValue("WheelCount", false);
+				myKeySTRescoExplorer?.Close();
 				RegistryKey myKeySTSMSMMS;
 				myKeySTSMSMMS = Registry.LocalMachine.OpenSubKey(@"Software\HTC\SmartTouch\SMS / MMS",true);
-				myKeySTSMSMMS.DeleteValue("ClassName", true);
-				myKeySTSMSMMS.DeleteValue("Mode", true);
-				myKeySTSMSMMS.DeleteValue("WheelCount", true);
-				myKeySTSMSMMS.Close();
+				myKeySTSMSMMS?.DeleteValue("ClassName", false);
+				myKeySTSMSMMS?.DeleteValue("Mode", false);
+				myKeySTSMSMMS?.DeleteValue("WheelCount", false);
+				myKeySTSMSMMS?.Close();
 				RegistryKey myKeySTStart;
 				myKeySTStart = Registry.LocalMachine.OpenSubKey(@"Software\HTC\SmartTouch\Start",true);
-				myKeySTStart.DeleteValue("ClassName", true);
-				myKeySTStart.DeleteValue("Mode", true);
-				myKeySTStart.DeleteValue("WheelCount", true);
-				myKeySTStart.Close();
+				myKeySTStart?.DeleteValue("ClassName", false);
+				myKeySTStart?.DeleteValue("Mode", false);
+				myKeySTStart?.DeleteValue("WheelCount", false);
+				myKeySTStart?.Close();
 				RegistryKey myKeySTTasks;
 				myKeySTTasks = Registry.LocalMachine.OpenSubKey(@"Software\HTC\SmartTouch\Tasks",true);
-				myKeySTTasks.DeleteValue("ClassName", true);
-				myKeySTTasks.DeleteValue("Mode", true);
-				myKeySTTasks.DeleteValue("WheelCount", true);
-				myKeySTTasks.Close();
+				myKeySTTasks?.DeleteValue("ClassName", false);
+				myKeySTTasks?.DeleteValue("Mode", false);
+				myKeySTTasks?.DeleteValue("WheelCount", false);
+				myKeySTTasks?.Close();
 				RegistryKey myKeySTWindowsLive;
 				myKeySTWindowsLive = Registry.LocalMachine.OpenSubKey(@"Software\HTC\SmartTouch\Windows Live",true);
-				myKeySTWindowsLive.DeleteValue("ClassName", true);
-				myKeySTWindowsLive.DeleteValue("Mode", true);
-				myKeySTWindowsLive.DeleteValue("WheelCount", true);
-				myKeySTWindowsLive.Close();
+				myKeySTWindowsLive?.DeleteValue("ClassName", false);
+				myKeySTWindowsLive?.DeleteValue("Mode", false);
+				myKeySTWindowsLive?.DeleteValue("WheelCount", false);
+				myKeySTWindowsLive?.Close();
 				RegistryKey myKeySTWindowsLive2;
 				myKeySTWindowsLive2 = Registry.LocalMachine.OpenSubKey(@"Software\HTC\SmartTouch\Windows Live 2",true);
-				myKeySTWindowsLive2.DeleteValue("ClassName", true);
-				myKeySTWindowsLive2.DeleteValue("Mode", true);
-				myKeySTWindowsLive2.DeleteValue("WheelCount", true);
-				myKeySTWindowsLive2.Close();
+				myKeySTWindowsLive2?.DeleteValue("ClassName", false);
+				myKeySTWindowsLive2?.DeleteValue("Mode", false);
+				myKeySTWindowsLive2?.DeleteValue("WheelCount", false);
+				myKeySTWindowsLive2?.Close();
 				RegistryKey myKeySTWindowsMedia;
 				myKeySTWindowsMedia = Registry.LocalMachine.OpenSubKey(@"Software\HTC\SmartTouch\Windows Media",true);
-				myKeySTWindowsMedia.DeleteValue("ClassName", true);
-				myKeySTWindowsMedia.DeleteValue("Mode", true);
-				myKeySTWindowsMedia.DeleteValue("WheelCount", true);
-				myKeySTWindowsMedia.Close();
+				myKeySTWindowsMedia?.DeleteValue("ClassName", false);
+				myKeySTWindowsMedia?.DeleteValue("Mode", false);
+				myKeySTWindowsMedia?.DeleteValue("WheelCount", false);
+				myKeySTWindowsMedia?.Close();
 				RegistryKey myKeySTWordMobile;
 				myKeySTWordMobile = Registry.LocalMachine.OpenSubKey(@"Software\HTC\SmartTouch\Word Mobile",true);
-				myKeySTWordMobile.DeleteValue("ClassName", true);
-				myKeySTWordMobile.DeleteValue("Mode", true);
-				myKeySTWordMobile.DeleteValue("WheelCount", true);
-				myKeySTWordMobile.Close();
+				myKeySTWordMobile?.DeleteValue("ClassName", false);
+				myKeySTWordMobile?.DeleteValue("Mode", false);
+				myKeySTWordMobile?.DeleteValue("WheelCount", false);
+				myKeySTWordMobile?.Close();
 				RegistryKey myKeySTYouTube;
 				myKeySTYouTube = Registry.LocalMachine.OpenSubKey(@"Software\HTC\SmartTouch\YouTube",true);
-				myKeySTYouTube.DeleteValue("ClassName", true);
-				myKeySTYouTube.DeleteValue("Mode", true);
-				myKeySTYouTube.DeleteValue("WheelCount", true);
-				myKeySTYouTube.Close();
+				myKeySTYouTube?.DeleteValue("ClassName", false);
+				myKeySTYouTube?.DeleteValue("Mode", false);
+				myKeySTYouTube?.DeleteValue("WheelCount", false);
+				myKeySTYouTube?.Close();
 				RegistryKey myKeySTZIP;
 				myKeySTZIP = Registry.LocalMachine.OpenSubKey(@"Software\HTC\SmartTouch\ZIP",true);
-				myKeySTZIP.DeleteValue("ClassName", true);
-				myKeySTZIP.DeleteValue("Mode", true);
-				myKeySTZIP.DeleteValue("WheelCount", true);
-				myKeySTZIP.Close();
+				myKeySTZIP?.DeleteValue("ClassName", false);
+				myKeySTZIP?.DeleteValue("Mode", false);
+				myKeySTZIP?.DeleteValue("WheelCount", false);
+				myKeySTZIP?.Close();
 				RegistryKey myKeySTStreamingMediaPlayer;
-				// Streaming Media Player is cleared last, out of the order used when writing. If
-				// any earlier deletion throws, this block is skipped.
+				// Streaming Media Player is cleared last, out of the order used when writing.
 				myKeySTStreamingMediaPlayer = Registry.LocalMachine.OpenSubKey(@"Software\HTC\SmartTouch\Streaming Media Player",true);
-				myKeySTStreamingMediaPlayer.DeleteValue("ClassName", true);
-				myKeySTStreamingMediaPlayer.DeleteValue("Mode", true);
-				myKeySTStreamingMediaPlayer.DeleteValue("WheelCount", true);
-				myKeySTStreamingMediaPlayer.Close();
-				// This whole-tree delete runs only if every value deletion above succeeded.
-				// Otherwise an earlier throw reaches the catch first and the SmartTouch key stays
-				// in place.
+				myKeySTStreamingMediaPlayer?.DeleteValue("ClassName", false);
+				myKeySTStreamingMediaPlayer?.DeleteValue("Mode", false);
+				myKeySTStreamingMediaPlayer?.DeleteValue("WheelCount", false);
+				myKeySTStreamingMediaPlayer?.Close();
+				// This whole-tree delete also removes anything the deletions above left.
 				RegistryKey myKeySmartTouch;
 				// Opened on Software\HTC with write access because DeleteSubKeyTree is called on
 				// the parent of the tree it removes.
 				myKeySmartTouch = Registry.LocalMachine.OpenSubKey(@"Software\HTC\",true);
-				myKeySmartTouch.DeleteSubKeyTree("SmartTouch");
-				myKeySmartTouch.Close();
+				myKeySmartTouch?.DeleteSubKeyTree("SmartTouch", false);
+				myKeySmartTouch?.Close();
 			}
 			catch {}
 			
@@ -1639,7 +1641,7 @@ namespace XTreme_Tweaks
 			this.SmartTouchON.Refresh();
 		}
 		/// <summary>
-		/// Only the panel height changes, from 760 to 376, while the 536 width is kept.
+		/// Only the panel height changes, from 536 to 376, while the 536 width is kept.
 		/// </summary>
 		private void LandscapeSUPPORT_Click(object sender, System.EventArgs e)
 		{

@@ -291,6 +291,7 @@ namespace XTreme_Tweaks
             process = Process.Start("\\windows\\wceload.exe", "\\3Columns.cab" + " /silent");
 
             process.WaitForExit();
+            process.Close();
             if (File.Exists("\\3Columns.cab"))
             {
                 File.Delete("\\3Columns.cab");
@@ -304,6 +305,7 @@ namespace XTreme_Tweaks
             process2 = Process.Start("\\windows\\wceload.exe", "\\ScrollBarDefault.cab" + " /silent");
 
             process2.WaitForExit();
+            process2.Close();
             if (File.Exists("\\ScrollBarDefault.cab"))
             {
                 File.Delete("\\ScrollBarDefault.cab");
@@ -317,6 +319,7 @@ namespace XTreme_Tweaks
             process3 = Process.Start("\\windows\\wceload.exe", "\\PhoneKeypadDefault.cab" + " /silent");
 
             process3.WaitForExit();
+            process3.Close();
             if (File.Exists("\\PhoneKeypadDefault.cab"))
             {
                 File.Delete("\\PhoneKeypadDefault.cab");
@@ -324,10 +327,11 @@ namespace XTreme_Tweaks
             // ClearType Off On Rotation
             try
             {
-                // The key must be opened writable, or DeleteValue throws. The empty catch treats
-                // an absent key or value as already restored.
+                // The key must be opened writable, or DeleteValue throws. An absent value is passed
+                // over, and the empty catch treats an absent key as already restored.
                 RegistryKey Tweaks4 = Registry.LocalMachine.OpenSubKey("System\\GDI\\ClearTypeSettings", true);
-                Tweaks4.DeleteValue("OffOnRotation", true);
+                Tweaks4.DeleteValue("OffOnRotation", false);
+                Tweaks4.Close();
             }
             catch
             {
@@ -339,7 +343,8 @@ namespace XTreme_Tweaks
             try
             {
                 RegistryKey Tweaks6 = Registry.LocalMachine.OpenSubKey("Services\\stk_service", true);
-                Tweaks6.DeleteValue("flags", true);
+                Tweaks6.DeleteValue("flags", false);
+                Tweaks6.Close();
             }
             catch
             {
@@ -356,11 +361,11 @@ namespace XTreme_Tweaks
             // Auto Lock Keypad
             try
             {
-                // If AutoDeviceLockEnable is already gone, the throw skips deleting
-                // AutoDeviceLockTimeout.
+                // If AutoDeviceLockEnable is already gone, AutoDeviceLockTimeout is still deleted.
                 RegistryKey Tweaks7 = Registry.CurrentUser.OpenSubKey("ControlPanel\\BackLight", true);
-                Tweaks7.DeleteValue("AutoDeviceLockEnable", true);
-                Tweaks7.DeleteValue("AutoDeviceLockTimeout", true);
+                Tweaks7.DeleteValue("AutoDeviceLockEnable", false);
+                Tweaks7.DeleteValue("AutoDeviceLockTimeout", false);
+                Tweaks7.Close();
             }
             catch
             {
@@ -369,7 +374,8 @@ namespace XTreme_Tweaks
             try
             {
                 RegistryKey Tweaks8 = Registry.CurrentUser.OpenSubKey("Software\\Microsoft\\Inbox\\Settings\\OEM", true);
-                Tweaks8.DeleteValue("SMSInboxThreadingDisabled", true);
+                Tweaks8.DeleteValue("SMSInboxThreadingDisabled", false);
+                Tweaks8.Close();
             }
             catch
             {
@@ -378,7 +384,8 @@ namespace XTreme_Tweaks
             try
             {
                 RegistryKey Tweaks9 = Registry.LocalMachine.OpenSubKey("ControlPanel\\Customer Feedback", true);
-                Tweaks9.DeleteValue("Hide", true);
+                Tweaks9.DeleteValue("Hide", false);
+                Tweaks9.Close();
             }
             catch
             {
@@ -387,7 +394,8 @@ namespace XTreme_Tweaks
             try
             {
                 RegistryKey Tweaks10 = Registry.LocalMachine.OpenSubKey("ControlPanel\\Error Reporting", true);
-                Tweaks10.DeleteValue("Hide", true);
+                Tweaks10.DeleteValue("Hide", false);
+                Tweaks10.Close();
             }
             catch
             {
@@ -395,12 +403,14 @@ namespace XTreme_Tweaks
             // InCall Recording
             try
             {
-                // If Enabled is missing, the two Voice values below are left untouched.
+                // If Enabled is missing, the two Voice values below are still deleted.
                 RegistryKey Tweaks11 = Registry.LocalMachine.OpenSubKey("System\\AudioRecording", true);
-                Tweaks11.DeleteValue("Enabled", true);
+                Tweaks11.DeleteValue("Enabled", false);
+                Tweaks11.Close();
                 RegistryKey Tweaks12 = Registry.LocalMachine.OpenSubKey("Software\\Microsoft\\Voice", true);
-                Tweaks12.DeleteValue("EnableCallRecordMenuItem", true);
-                Tweaks12.DeleteValue("AllowInCallRecording", true);
+                Tweaks12.DeleteValue("EnableCallRecordMenuItem", false);
+                Tweaks12.DeleteValue("AllowInCallRecording", false);
+                Tweaks12.Close();
             }
             catch
             {
@@ -412,202 +422,200 @@ namespace XTreme_Tweaks
             PleaseWait.Refresh();
             try
             {
-                // Every open and delete in this block throws when its key or value is missing. A
-                // missing key gives a null handle, and a missing value makes DeleteValue throw
-                // because its second argument is true. The first gap skips every later subkey and
-                // also the tree delete at the end.
+                // A missing key gives a null handle, which the calls pass over, and DeleteValue
+                // passes over a missing value because its second argument is false. A gap skips
+                // only its own entry, and the tree delete at the end still runs.
                 RegistryKey Tweaks13 = Registry.LocalMachine.OpenSubKey("Software\\HTC\\SmartTouch\\Adobe Reader", true);
-                Tweaks13.DeleteValue("ClassName", true);
-                Tweaks13.DeleteValue("Mode", true);
-                Tweaks13.DeleteValue("WheelCount", true);
-                Tweaks13.Close();
+                Tweaks13?.DeleteValue("ClassName", false);
+                Tweaks13?.DeleteValue("Mode", false);
+                Tweaks13?.DeleteValue("WheelCount", false);
+                Tweaks13?.Close();
                 RegistryKey Tweaks14 = Registry.LocalMachine.OpenSubKey("Software\\HTC\\SmartTouch\\Album", true);
-                Tweaks14.DeleteValue("ClassName", true);
-                Tweaks14.DeleteValue("Mode", true);
-                Tweaks14.DeleteValue("WheelCount", true);
-                Tweaks14.DeleteValue("FirstThreshold", true);
-                Tweaks14.DeleteValue("Threshold", true);
-                Tweaks14.Close();
+                Tweaks14?.DeleteValue("ClassName", false);
+                Tweaks14?.DeleteValue("Mode", false);
+                Tweaks14?.DeleteValue("WheelCount", false);
+                Tweaks14?.DeleteValue("FirstThreshold", false);
+                Tweaks14?.DeleteValue("Threshold", false);
+                Tweaks14?.Close();
                 RegistryKey Tweaks15 = Registry.LocalMachine.OpenSubKey("Software\\HTC\\SmartTouch\\Calculator", true);
-                Tweaks15.DeleteValue("ClassName", true);
-                Tweaks15.DeleteValue("Mode", true);
-                Tweaks15.DeleteValue("WheelCount", true);
-                Tweaks15.Close();
+                Tweaks15?.DeleteValue("ClassName", false);
+                Tweaks15?.DeleteValue("Mode", false);
+                Tweaks15?.DeleteValue("WheelCount", false);
+                Tweaks15?.Close();
                 RegistryKey Tweaks16 = Registry.LocalMachine.OpenSubKey("Software\\HTC\\SmartTouch\\Calendar", true);
-                Tweaks16.DeleteValue("ClassName", true);
-                Tweaks16.DeleteValue("Mode", true);
-                Tweaks16.DeleteValue("WheelCount", true);
-                Tweaks16.Close();
+                Tweaks16?.DeleteValue("ClassName", false);
+                Tweaks16?.DeleteValue("Mode", false);
+                Tweaks16?.DeleteValue("WheelCount", false);
+                Tweaks16?.Close();
                 RegistryKey Tweaks17 = Registry.LocalMachine.OpenSubKey("Software\\HTC\\SmartTouch\\Call History", true);
-                Tweaks17.DeleteValue("ClassName", true);
-                Tweaks17.DeleteValue("Mode", true);
-                Tweaks17.DeleteValue("WheelCount", true);
-                Tweaks17.Close();
+                Tweaks17?.DeleteValue("ClassName", false);
+                Tweaks17?.DeleteValue("Mode", false);
+                Tweaks17?.DeleteValue("WheelCount", false);
+                Tweaks17?.Close();
                 RegistryKey Tweaks18 = Registry.LocalMachine.OpenSubKey("Software\\HTC\\SmartTouch\\Contacts", true);
-                Tweaks18.DeleteValue("ClassName", true);
-                Tweaks18.DeleteValue("Mode", true);
-                Tweaks18.DeleteValue("WheelCount", true);
-                Tweaks18.Close();
+                Tweaks18?.DeleteValue("ClassName", false);
+                Tweaks18?.DeleteValue("Mode", false);
+                Tweaks18?.DeleteValue("WheelCount", false);
+                Tweaks18?.Close();
                 RegistryKey Tweaks19 = Registry.LocalMachine.OpenSubKey("Software\\HTC\\SmartTouch\\Desktop", true);
-                Tweaks19.DeleteValue("ClassName", true);
-                Tweaks19.DeleteValue("Mode", true);
-                Tweaks19.DeleteValue("WheelCount", true);
-                Tweaks19.Close();
+                Tweaks19?.DeleteValue("ClassName", false);
+                Tweaks19?.DeleteValue("Mode", false);
+                Tweaks19?.DeleteValue("WheelCount", false);
+                Tweaks19?.Close();
                 RegistryKey Tweaks20 = Registry.LocalMachine.OpenSubKey("Software\\HTC\\SmartTouch\\Dialog", true);
-                Tweaks20.DeleteValue("ClassName", true);
-                Tweaks20.DeleteValue("Mode", true);
-                Tweaks20.DeleteValue("WheelCount", true);
-                Tweaks20.Close();
+                Tweaks20?.DeleteValue("ClassName", false);
+                Tweaks20?.DeleteValue("Mode", false);
+                Tweaks20?.DeleteValue("WheelCount", false);
+                Tweaks20?.Close();
                 RegistryKey Tweaks21 = Registry.LocalMachine.OpenSubKey("Software\\HTC\\SmartTouch\\Excel Mobile", true);
-                Tweaks21.DeleteValue("ClassName", true);
-                Tweaks21.DeleteValue("Mode", true);
-                Tweaks21.DeleteValue("WheelCount", true);
-                Tweaks21.Close();
+                Tweaks21?.DeleteValue("ClassName", false);
+                Tweaks21?.DeleteValue("Mode", false);
+                Tweaks21?.DeleteValue("WheelCount", false);
+                Tweaks21?.Close();
                 RegistryKey Tweaks22 = Registry.LocalMachine.OpenSubKey("Software\\HTC\\SmartTouch\\Explore", true);
-                Tweaks22.DeleteValue("ClassName", true);
-                Tweaks22.DeleteValue("Mode", true);
-                Tweaks22.DeleteValue("WheelCount", true);
-                Tweaks22.Close();
+                Tweaks22?.DeleteValue("ClassName", false);
+                Tweaks22?.DeleteValue("Mode", false);
+                Tweaks22?.DeleteValue("WheelCount", false);
+                Tweaks22?.Close();
                 RegistryKey Tweaks23 = Registry.LocalMachine.OpenSubKey("Software\\HTC\\SmartTouch\\File Explorer", true);
-                Tweaks23.DeleteValue("ClassName", true);
-                Tweaks23.DeleteValue("Mode", true);
-                Tweaks23.DeleteValue("WheelCount", true);
-                Tweaks23.Close();
+                Tweaks23?.DeleteValue("ClassName", false);
+                Tweaks23?.DeleteValue("Mode", false);
+                Tweaks23?.DeleteValue("WheelCount", false);
+                Tweaks23?.Close();
                 RegistryKey Tweaks24 = Registry.LocalMachine.OpenSubKey("Software\\HTC\\SmartTouch\\Internet Explorer", true);
-                Tweaks24.DeleteValue("ClassName", true);
-                Tweaks24.DeleteValue("Mode", true);
-                Tweaks24.DeleteValue("WheelCount", true);
-                Tweaks24.Close();
+                Tweaks24?.DeleteValue("ClassName", false);
+                Tweaks24?.DeleteValue("Mode", false);
+                Tweaks24?.DeleteValue("WheelCount", false);
+                Tweaks24?.Close();
                 RegistryKey Tweaks25 = Registry.LocalMachine.OpenSubKey("Software\\HTC\\SmartTouch\\JBlend", true);
-                Tweaks25.DeleteValue("ClassName", true);
-                Tweaks25.DeleteValue("Mode", true);
-                Tweaks25.DeleteValue("WheelCount", true);
-                Tweaks25.Close();
+                Tweaks25?.DeleteValue("ClassName", false);
+                Tweaks25?.DeleteValue("Mode", false);
+                Tweaks25?.DeleteValue("WheelCount", false);
+                Tweaks25?.Close();
                 RegistryKey Tweaks26 = Registry.LocalMachine.OpenSubKey("Software\\HTC\\SmartTouch\\Live Search", true);
-                Tweaks26.DeleteValue("ClassName", true);
-                Tweaks26.DeleteValue("Mode", true);
-                Tweaks26.DeleteValue("WheelCount", true);
-                Tweaks26.Close();
+                Tweaks26?.DeleteValue("ClassName", false);
+                Tweaks26?.DeleteValue("Mode", false);
+                Tweaks26?.DeleteValue("WheelCount", false);
+                Tweaks26?.Close();
                 RegistryKey Tweaks27 = Registry.LocalMachine.OpenSubKey("Software\\HTC\\SmartTouch\\MP3 Trimmer", true);
-                Tweaks27.DeleteValue("ClassName", true);
-                Tweaks27.DeleteValue("Mode", true);
-                Tweaks27.DeleteValue("WheelCount", true);
-                Tweaks27.Close();
+                Tweaks27?.DeleteValue("ClassName", false);
+                Tweaks27?.DeleteValue("Mode", false);
+                Tweaks27?.DeleteValue("WheelCount", false);
+                Tweaks27?.Close();
                 RegistryKey Tweaks28 = Registry.LocalMachine.OpenSubKey("Software\\HTC\\SmartTouch\\MSN Money", true);
-                Tweaks28.DeleteValue("ClassName", true);
-                Tweaks28.DeleteValue("Mode", true);
-                Tweaks28.DeleteValue("WheelCount", true);
-                Tweaks28.Close();
+                Tweaks28?.DeleteValue("ClassName", false);
+                Tweaks28?.DeleteValue("Mode", false);
+                Tweaks28?.DeleteValue("WheelCount", false);
+                Tweaks28?.Close();
                 RegistryKey Tweaks29 = Registry.LocalMachine.OpenSubKey("Software\\HTC\\SmartTouch\\MSN Weather", true);
-                Tweaks29.DeleteValue("ClassName", true);
-                Tweaks29.DeleteValue("Mode", true);
-                Tweaks29.DeleteValue("WheelCount", true);
-                Tweaks29.Close();
+                Tweaks29?.DeleteValue("ClassName", false);
+                Tweaks29?.DeleteValue("Mode", false);
+                Tweaks29?.DeleteValue("WheelCount", false);
+                Tweaks29?.Close();
                 RegistryKey Tweaks30 = Registry.LocalMachine.OpenSubKey("Software\\HTC\\SmartTouch\\Notes", true);
-                Tweaks30.DeleteValue("ClassName", true);
-                Tweaks30.DeleteValue("Mode", true);
-                Tweaks30.DeleteValue("WheelCount", true);
-                Tweaks30.Close();
+                Tweaks30?.DeleteValue("ClassName", false);
+                Tweaks30?.DeleteValue("Mode", false);
+                Tweaks30?.DeleteValue("WheelCount", false);
+                Tweaks30?.Close();
                 RegistryKey Tweaks31 = Registry.LocalMachine.OpenSubKey("Software\\HTC\\SmartTouch\\OneNote Mobile", true);
-                Tweaks31.DeleteValue("ClassName", true);
-                Tweaks31.DeleteValue("Mode", true);
-                Tweaks31.DeleteValue("WheelCount", true);
-                Tweaks31.Close();
+                Tweaks31?.DeleteValue("ClassName", false);
+                Tweaks31?.DeleteValue("Mode", false);
+                Tweaks31?.DeleteValue("WheelCount", false);
+                Tweaks31?.Close();
                 RegistryKey Tweaks32 = Registry.LocalMachine.OpenSubKey("Software\\HTC\\SmartTouch\\Opera Browser", true);
-                Tweaks32.DeleteValue("ClassName", true);
-                Tweaks32.DeleteValue("Mode", true);
-                Tweaks32.DeleteValue("WheelCount", true);
-                Tweaks32.Close();
+                Tweaks32?.DeleteValue("ClassName", false);
+                Tweaks32?.DeleteValue("Mode", false);
+                Tweaks32?.DeleteValue("WheelCount", false);
+                Tweaks32?.Close();
                 RegistryKey Tweaks33 = Registry.LocalMachine.OpenSubKey("Software\\HTC\\SmartTouch\\OperaMobile", true);
-                Tweaks33.DeleteValue("ClassName", true);
-                Tweaks33.DeleteValue("Mode", true);
-                Tweaks33.DeleteValue("WheelCount", true);
-                Tweaks33.Close();
+                Tweaks33?.DeleteValue("ClassName", false);
+                Tweaks33?.DeleteValue("Mode", false);
+                Tweaks33?.DeleteValue("WheelCount", false);
+                Tweaks33?.Close();
                 RegistryKey Tweaks34 = Registry.LocalMachine.OpenSubKey("Software\\HTC\\SmartTouch\\Outlook E-mail", true);
-                Tweaks34.DeleteValue("ClassName", true);
-                Tweaks34.DeleteValue("Mode", true);
-                Tweaks34.DeleteValue("WheelCount", true);
-                Tweaks34.Close();
+                Tweaks34?.DeleteValue("ClassName", false);
+                Tweaks34?.DeleteValue("Mode", false);
+                Tweaks34?.DeleteValue("WheelCount", false);
+                Tweaks34?.Close();
                 RegistryKey Tweaks35 = Registry.LocalMachine.OpenSubKey("Software\\HTC\\SmartTouch\\Phone", true);
-                Tweaks35.DeleteValue("ClassName", true);
-                Tweaks35.DeleteValue("Mode", true);
-                Tweaks35.DeleteValue("WheelCount", true);
-                Tweaks35.Close();
+                Tweaks35?.DeleteValue("ClassName", false);
+                Tweaks35?.DeleteValue("Mode", false);
+                Tweaks35?.DeleteValue("WheelCount", false);
+                Tweaks35?.Close();
                 RegistryKey Tweaks36 = Registry.LocalMachine.OpenSubKey("Software\\HTC\\SmartTouch\\Phone 2", true);
-                Tweaks36.DeleteValue("ClassName", true);
-                Tweaks36.DeleteValue("Mode", true);
-                Tweaks36.DeleteValue("WheelCount", true);
-                Tweaks36.Close();
+                Tweaks36?.DeleteValue("ClassName", false);
+                Tweaks36?.DeleteValue("Mode", false);
+                Tweaks36?.DeleteValue("WheelCount", false);
+                Tweaks36?.Close();
                 RegistryKey Tweaks37 = Registry.LocalMachine.OpenSubKey("Software\\HTC\\SmartTouch\\Pictures & Videos", true);
-                Tweaks37.DeleteValue("ClassName", true);
-                Tweaks37.DeleteValue("Mode", true);
-                Tweaks37.DeleteValue("WheelCount", true);
-                Tweaks37.Close();
+                Tweaks37?.DeleteValue("ClassName", false);
+                Tweaks37?.DeleteValue("Mode", false);
+                Tweaks37?.DeleteValue("WheelCount", false);
+                Tweaks37?.Close();
                 RegistryKey Tweaks38 = Registry.LocalMachine.OpenSubKey("Software\\HTC\\SmartTouch\\PowerPoint Mobile", true);
-                Tweaks38.DeleteValue("ClassName", true);
-                Tweaks38.DeleteValue("Mode", true);
-                Tweaks38.DeleteValue("WheelCount", true);
-                Tweaks38.Close();
+                Tweaks38?.DeleteValue("ClassName", false);
+                Tweaks38?.DeleteValue("Mode", false);
+                Tweaks38?.DeleteValue("WheelCount", false);
+                Tweaks38?.Close();
                 RegistryKey Tweaks39 = Registry.LocalMachine.OpenSubKey("Software\\HTC\\SmartTouch\\RescoExplorer", true);
-                Tweaks39.DeleteValue("ClassName", true);
-                Tweaks39.DeleteValue("Mode", true);
-                Tweaks39.DeleteValue("WheelCount", true);
-                Tweaks39.Close();
+                Tweaks39?.DeleteValue("ClassName", false);
+                Tweaks39?.DeleteValue("Mode", false);
+                Tweaks39?.DeleteValue("WheelCount", false);
+                Tweaks39?.Close();
                 RegistryKey Tweaks40 = Registry.LocalMachine.OpenSubKey("Software\\HTC\\SmartTouch\\SMS / MMS", true);
-                Tweaks40.DeleteValue("ClassName", true);
-                Tweaks40.DeleteValue("Mode", true);
-                Tweaks40.DeleteValue("WheelCount", true);
-                Tweaks40.Close();
+                Tweaks40?.DeleteValue("ClassName", false);
+                Tweaks40?.DeleteValue("Mode", false);
+                Tweaks40?.DeleteValue("WheelCount", false);
+                Tweaks40?.Close();
                 RegistryKey Tweaks41 = Registry.LocalMachine.OpenSubKey("Software\\HTC\\SmartTouch\\Start", true);
-                Tweaks41.DeleteValue("ClassName", true);
-                Tweaks41.DeleteValue("Mode", true);
-                Tweaks41.DeleteValue("WheelCount", true);
-                Tweaks41.Close();
+                Tweaks41?.DeleteValue("ClassName", false);
+                Tweaks41?.DeleteValue("Mode", false);
+                Tweaks41?.DeleteValue("WheelCount", false);
+                Tweaks41?.Close();
                 RegistryKey Tweaks42 = Registry.LocalMachine.OpenSubKey("Software\\HTC\\SmartTouch\\Tasks", true);
-                Tweaks42.DeleteValue("ClassName", true);
-                Tweaks42.DeleteValue("Mode", true);
-                Tweaks42.DeleteValue("WheelCount", true);
-                Tweaks42.Close();
+                Tweaks42?.DeleteValue("ClassName", false);
+                Tweaks42?.DeleteValue("Mode", false);
+                Tweaks42?.DeleteValue("WheelCount", false);
+                Tweaks42?.Close();
                 RegistryKey Tweaks43 = Registry.LocalMachine.OpenSubKey("Software\\HTC\\SmartTouch\\Windows Live", true);
-                Tweaks43.DeleteValue("ClassName", true);
-                Tweaks43.DeleteValue("Mode", true);
-                Tweaks43.DeleteValue("WheelCount", true);
-                Tweaks43.Close();
+                Tweaks43?.DeleteValue("ClassName", false);
+                Tweaks43?.DeleteValue("Mode", false);
+                Tweaks43?.DeleteValue("WheelCount", false);
+                Tweaks43?.Close();
                 RegistryKey Tweaks44 = Registry.LocalMachine.OpenSubKey("Software\\HTC\\SmartTouch\\Windows Live 2", true);
-                Tweaks44.DeleteValue("ClassName", true);
-                Tweaks44.DeleteValue("Mode", true);
-                Tweaks44.DeleteValue("WheelCount", true);
-                Tweaks44.Close();
+                Tweaks44?.DeleteValue("ClassName", false);
+                Tweaks44?.DeleteValue("Mode", false);
+                Tweaks44?.DeleteValue("WheelCount", false);
+                Tweaks44?.Close();
                 RegistryKey Tweaks45 = Registry.LocalMachine.OpenSubKey("Software\\HTC\\SmartTouch\\Windows Media", true);
-                Tweaks45.DeleteValue("ClassName", true);
-                Tweaks45.DeleteValue("Mode", true);
-                Tweaks45.DeleteValue("WheelCount", true);
-                Tweaks45.Close();
+                Tweaks45?.DeleteValue("ClassName", false);
+                Tweaks45?.DeleteValue("Mode", false);
+                Tweaks45?.DeleteValue("WheelCount", false);
+                Tweaks45?.Close();
                 RegistryKey Tweaks46 = Registry.LocalMachine.OpenSubKey("Software\\HTC\\SmartTouch\\Word Mobile", true);
-                Tweaks46.DeleteValue("ClassName", true);
-                Tweaks46.DeleteValue("Mode", true);
-                Tweaks46.DeleteValue("WheelCount", true);
-                Tweaks46.Close();
+                Tweaks46?.DeleteValue("ClassName", false);
+                Tweaks46?.DeleteValue("Mode", false);
+                Tweaks46?.DeleteValue("WheelCount", false);
+                Tweaks46?.Close();
                 RegistryKey Tweaks47 = Registry.LocalMachine.OpenSubKey("Software\\HTC\\SmartTouch\\YouTube", true);
-                Tweaks47.DeleteValue("ClassName", true);
-                Tweaks47.DeleteValue("Mode", true);
-                Tweaks47.DeleteValue("WheelCount", true);
-                Tweaks47.Close();
+                Tweaks47?.DeleteValue("ClassName", false);
+                Tweaks47?.DeleteValue("Mode", false);
+                Tweaks47?.DeleteValue("WheelCount", false);
+                Tweaks47?.Close();
                 RegistryKey Tweaks48 = Registry.LocalMachine.OpenSubKey("Software\\HTC\\SmartTouch\\ZIP", true);
-                Tweaks48.DeleteValue("ClassName", true);
-                Tweaks48.DeleteValue("Mode", true);
-                Tweaks48.DeleteValue("WheelCount", true);
-                Tweaks48.Close();
+                Tweaks48?.DeleteValue("ClassName", false);
+                Tweaks48?.DeleteValue("Mode", false);
+                Tweaks48?.DeleteValue("WheelCount", false);
+                Tweaks48?.Close();
                 RegistryKey Tweaks49 = Registry.LocalMachine.OpenSubKey("Software\\HTC\\SmartTouch\\Streaming Media Player", true);
-                Tweaks49.DeleteValue("ClassName", true);
-                Tweaks49.DeleteValue("Mode", true);
-                Tweaks49.DeleteValue("WheelCount", true);
-                Tweaks49.Close();
-                // This removes SmartTouch and all its subkeys at once. It runs only if every open
-                // and delete above it in this block succeeded.
+                Tweaks49?.DeleteValue("ClassName", false);
+                Tweaks49?.DeleteValue("Mode", false);
+                Tweaks49?.DeleteValue("WheelCount", false);
+                Tweaks49?.Close();
+                // This removes SmartTouch and all its subkeys at once, where it is present.
                 RegistryKey key50 = Registry.LocalMachine.OpenSubKey(@"Software\HTC\", true);
-                key50.DeleteSubKeyTree("SmartTouch");
-                key50.Close();
+                key50?.DeleteSubKeyTree("SmartTouch", false);
+                key50?.Close();
             }
             catch
             {

@@ -283,9 +283,9 @@ namespace XTreme_Tweaks
 		/// </summary>
 		private void LandscapeSUPPORT_Click(object sender, EventArgs e)
 		{
-			// Content reaches 330 (FingerAuto at 305 plus 25), which fits the portrait height of
-			// 380 but not 188, so the panel gains a vertical scroll range. The panel is 268 wide
-			// in a 240-wide client, so its right edge falls outside the visible area.
+			// Content reaches 330 (FingerAuto at 305 plus 25), which scrolls within the portrait
+			// height of 268 and further within 188. The panel is 268 wide in a 240-wide client,
+			// so its right edge falls outside the visible area.
 			System_Tweaks_Panel.Size = new System.Drawing.Size(268, 188);
 		}
 		#endregion

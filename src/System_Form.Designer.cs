@@ -130,7 +130,7 @@ namespace XTreme_Tweaks
             this.System_Tweaks_Panel.Controls.Add(this.TitleBar_SystemTweaks);
             this.System_Tweaks_Panel.Location = new System.Drawing.Point(0, 0);
             this.System_Tweaks_Panel.Name = "System_Tweaks_Panel";
-            this.System_Tweaks_Panel.Size = new System.Drawing.Size(536, 600);
+            this.System_Tweaks_Panel.Size = new System.Drawing.Size(536, 536);
             // 
             // FingerAuto
             // 

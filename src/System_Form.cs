@@ -231,11 +231,12 @@ namespace XTreme_Tweaks
 
             try
             {
-                // OpenSubKey returns null when the key is missing, and DeleteValue with true
-                // throws when "flags" is absent. Either case lands in the empty catch, so a second
-                // ON press changes nothing more.
+                // OpenSubKey returns null when the key is missing, which lands in the empty catch,
+                // and DeleteValue with false passes over an absent "flags", so a second ON press
+                // changes nothing more.
                 RegistryKey reg = Registry.LocalMachine.OpenSubKey(@"Services\stk_service", true);
-                reg.DeleteValue("flags", true);
+                reg.DeleteValue("flags", false);
+                reg.Close();
             }
             catch { }
 
@@ -397,7 +398,7 @@ namespace XTreme_Tweaks
 
         private void LandscapeSUPPORT_Click(object sender, EventArgs e)
         {
-            // Cuts the panel height from the designer's 600 to 376 and keeps the width at 536.
+            // Cuts the panel height from the designer's 536 to 376 and keeps the width at 536.
             // AutoScroll still covers content down to y = 660 (FingerAuto at 610 plus its 50), so
             // more of the list has to be scrolled. Nothing on this form sets the height back.
             this.System_Tweaks_Panel.Size = new System.Drawing.Size(536, 376);

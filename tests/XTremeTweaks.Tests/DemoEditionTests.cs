@@ -93,6 +93,7 @@ namespace XTremeTweaks.Tests
         {
             Form form = Open(Demo, screen);
             Assert.Equal(new[] { Notice }, Dismissed(() => Menu(form, "menuRestore")));
+            AssertScrollsToLastRow(form, panel);
             Tap(form, "LandscapeSUPPORT");
             Assert.Equal(new System.Drawing.Size(268, 188), Get<Panel>(form, panel).Size);
             foreach (string item in new[] { "menuAbout", "menuHelp", "menuRestart", "menuExit", "menuBack" })

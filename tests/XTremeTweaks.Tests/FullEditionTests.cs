@@ -266,9 +266,10 @@ namespace XTremeTweaks.Tests
         [InlineData("GUI_Form", "GUI_Tweaks_Panel")]
         [InlineData("System_Form", "System_Tweaks_Panel")]
         [InlineData("Others_Form", "Other_Tweaks_Panel")]
-        public void Landscape_support_shortens_the_scrolling_panel(string screen, string panel)
+        public void Panel_scrolls_to_its_last_row_and_landscape_support_shortens_it(string screen, string panel)
         {
             Form form = Open(Full, screen);
+            AssertScrollsToLastRow(form, panel);
             Tap(form, "LandscapeSUPPORT");
             Assert.Equal(new System.Drawing.Size(536, 376), Get<Panel>(form, panel).Size);
         }
@@ -343,6 +344,16 @@ namespace XTremeTweaks.Tests
             Assert.True(Visible(restore, "Restart"));
 
             Assert.Contains("ExitWindowsEx: flags 0x2 EWX_REBOOT", Printed(() => Tap(restore, "Restart")));
+        }
+
+        [Fact]
+        public void Restore_Yes_removes_SmartTouch_when_one_of_its_entries_is_already_gone()
+        {
+            Tap(Open(new Others_Form()), "SmartTouchON");
+            Registry.LocalMachine.DeleteSubKeyTree(@"Software\HTC\SmartTouch\Adobe Reader");
+            Form restore = Open(new RestoreToDefault());
+            Printed(() => Tap(restore, "Restore_Default_Yes"));
+            Assert.Null(Registry.LocalMachine.OpenSubKey(@"Software\HTC\SmartTouch"));
         }
 
         [Fact]

@@ -100,6 +100,18 @@ namespace XTremeTweaks.Tests
                 control + " does not show " + resource);
         }
 
+        /// <summary>
+        /// Scrolls a screen's panel to its end, as a finger would, and asserts that its lowest row
+        /// then lies inside the screen.
+        /// </summary>
+        public static void AssertScrollsToLastRow(Form form, string panel)
+        {
+            var scrolling = Get<Panel>(form, panel);
+            scrolling.AutoScrollPosition = new Point(0, 10000);
+            int last = scrolling.Controls.Cast<Control>().Where(control => control.Visible).Max(control => control.Bottom);
+            Assert.True(scrolling.Top + last <= form.ClientSize.Height, panel + " keeps its lowest row below the screen");
+        }
+
         public static object Stored(string name)
         {
             return Registry.GetValue(Settings, name, null);
