@@ -87,8 +87,8 @@ namespace XTreme_Tweaks
         /// </summary>
         private void menuBack_Click(object sender, EventArgs e)
         {
-            Form FormWCU2 = new Main_Form();
-            FormWCU2.Show();
+            Form NewForm = new Main_Form();
+            NewForm.Show();
             this.Close();
         }
 
@@ -98,32 +98,32 @@ namespace XTreme_Tweaks
         /// </summary>
         private void menuAbout_Click(object sender, EventArgs e)
         {
-            Form FormWCU2 = new About();
-            FormWCU2.Show();
+            Form NewForm = new About();
+            NewForm.Show();
         }
 
         private void menuHelp_Click(object sender, EventArgs e)
         {
-            Form FormWCU2 = new Help();
-            FormWCU2.Show();
+            Form NewForm = new Help();
+            NewForm.Show();
         }
 
         private void menuRestart_Click(object sender, EventArgs e)
         {
-            Form FormWCU2 = new Restart();
-            FormWCU2.Show();
+            Form NewForm = new Restart();
+            NewForm.Show();
         }
 
         private void menuRestore_Click(object sender, EventArgs e)
         {
-            Form FormWCU2 = new RestoreToDefault();
-            FormWCU2.Show();
+            Form NewForm = new RestoreToDefault();
+            NewForm.Show();
         }
 
         private void menuExit_Click(object sender, EventArgs e)
         {
-            Form FormWCU2 = new Exit_Restart();
-            FormWCU2.Show();
+            Form NewForm = new Exit_Restart();
+            NewForm.Show();
         }
         #endregion
 
