@@ -280,22 +280,19 @@ namespace XTreme_Tweaks
             fsSource.Write(Resources._3Columns, 0, Resources._3Columns.Length);
             fsSource.Close();
             // Resolve a dependência das app se o GUI Tweaks é instalado em quietmode
-            RegistryKey rkSource1 = Registry.LocalMachine;
 			// CreateSubKey opens the key, creating it if absent, and Instl is set to 0 before
 			// wceload starts. The 4Columns handler repeats these same two writes, so keep both in
 			// step.
-			rkSource1 = rkSource1.CreateSubKey(@"SOFTWARE\\Apps\\Datascope PLC DataTime\\");
+			RegistryKey rkSource1 = Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Apps\Datascope PLC DataTime");
 			rkSource1.SetValue("Instl", 0);
 			rkSource1.Close();
-            RegistryKey rkSource2 = Registry.LocalMachine;
-			rkSource2 = rkSource2.CreateSubKey(@"SOFTWARE\\Apps\\Microsoft SQL Mobile 2005\\");
+			RegistryKey rkSource2 = Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Apps\Microsoft SQL Mobile 2005");
 			rkSource2.SetValue("Instl", 0);
 			rkSource2.Close();
             // Instala o CAB
-			Process processSource = null;
 			// wceload runs the CAB silently, and WaitForExit blocks the UI thread until the
 			// install ends. Nothing on the form repaints or responds in the meantime.
-			processSource = Process.Start(@"\windows\wceload.exe", @"\3Columns.cab /silent");
+			Process processSource = Process.Start(@"\windows\wceload.exe", @"\3Columns.cab /silent");
 			processSource.WaitForExit();
 			// The registry write, hiding and CAB deletion below run only when the install ends
 			// with exit code 0.
@@ -344,17 +341,14 @@ namespace XTreme_Tweaks
             fsSource.Write(Resources._4Columns, 0, Resources._4Columns.Length);
             fsSource.Close();
             // Resolve a dependência das app se o GUI Tweaks é instalado em quietmode
-            RegistryKey rkSource1 = Registry.LocalMachine;
-			rkSource1 = rkSource1.CreateSubKey(@"SOFTWARE\\Apps\\Datascope PLC DataTime\\");
+			RegistryKey rkSource1 = Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Apps\Datascope PLC DataTime");
 			rkSource1.SetValue("Instl", 0);
 			rkSource1.Close();
-            RegistryKey rkSource2 = Registry.LocalMachine;
-			rkSource2 = rkSource2.CreateSubKey(@"SOFTWARE\\Apps\\Microsoft SQL Mobile 2005\\");
+			RegistryKey rkSource2 = Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Apps\Microsoft SQL Mobile 2005");
 			rkSource2.SetValue("Instl", 0);
 			rkSource2.Close();
             // Instala o CAB
-			Process processSource = null;
-			processSource = Process.Start(@"\windows\wceload.exe", @"\4Columns.cab /silent");
+			Process processSource = Process.Start(@"\windows\wceload.exe", @"\4Columns.cab /silent");
 			processSource.WaitForExit();
 			if (processSource.ExitCode == 0)
 			{

@@ -287,22 +287,18 @@ namespace XTreme_Tweaks
             File.Write(Properties.Resources._3Columns, 0, Properties.Resources._3Columns.Length);
             File.Close();
 
-            RegistryKey Key = Registry.LocalMachine;
             // Both Instl values are written before wceload starts, so they are already in place
             // while it installs.
-            Key = Key.CreateSubKey(@"SOFTWARE\\Apps\\Datascope PLC DataTime\\");
+            RegistryKey Key = Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Apps\Datascope PLC DataTime");
             Key.SetValue("Instl", 0);
             Key.Close();
-            RegistryKey Key2 = Registry.LocalMachine;
-            Key2 = Key2.CreateSubKey(@"SOFTWARE\\Apps\\Microsoft SQL Mobile 2005\\");
+            RegistryKey Key2 = Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Apps\Microsoft SQL Mobile 2005");
             Key2.SetValue("Instl", 0);
             Key2.Close();
-            Process proc = null;
-            string targetDir = @"\windows\wceload.exe";
             // Nothing in this handler catches exceptions. If the file write, a registry write or
             // Process.Start throws, the dropbox stays open, the arrows stay disabled and the cab
             // may stay in the root.
-            proc = Process.Start(targetDir, "\\3Columns.cab /silent");
+            Process proc = Process.Start(@"\windows\wceload.exe", "\\3Columns.cab /silent");
 
             // Blocks the UI thread until the installer ends, so the form does not repaint or take
             // taps meanwhile.
@@ -356,17 +352,13 @@ namespace XTreme_Tweaks
             File.Write(Properties.Resources._4Columns, 0, Properties.Resources._4Columns.Length);
             File.Close();
 
-            RegistryKey Key = Registry.LocalMachine;
-            Key = Key.CreateSubKey(@"SOFTWARE\\Apps\\Datascope PLC DataTime\\");
+            RegistryKey Key = Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Apps\Datascope PLC DataTime");
             Key.SetValue("Instl", 0);
             Key.Close();
-            RegistryKey Key2 = Registry.LocalMachine;
-            Key2 = Key2.CreateSubKey(@"SOFTWARE\\Apps\\Microsoft SQL Mobile 2005\\");
+            RegistryKey Key2 = Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Apps\Microsoft SQL Mobile 2005");
             Key2.SetValue("Instl", 0);
             Key2.Close();
-            Process proc = null;
-            string targetDir = @"\windows\wceload.exe";
-            proc = Process.Start(targetDir, "\\4Columns.cab /silent");
+            Process proc = Process.Start(@"\windows\wceload.exe", "\\4Columns.cab /silent");
 
             proc.WaitForExit();
              if (proc.ExitCode == 0)
@@ -410,17 +402,13 @@ namespace XTreme_Tweaks
             File.Write(Properties.Resources._5Columns, 0, Properties.Resources._5Columns.Length);
             File.Close();
 
-            RegistryKey Key = Registry.LocalMachine;
-            Key = Key.CreateSubKey(@"SOFTWARE\\Apps\\Datascope PLC DataTime\\");
+            RegistryKey Key = Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Apps\Datascope PLC DataTime");
             Key.SetValue("Instl", 0);
             Key.Close();
-            RegistryKey Key2 = Registry.LocalMachine;
-            Key2 = Key2.CreateSubKey(@"SOFTWARE\\Apps\\Microsoft SQL Mobile 2005\\");
+            RegistryKey Key2 = Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Apps\Microsoft SQL Mobile 2005");
             Key2.SetValue("Instl", 0);
             Key2.Close();
-            Process proc = null;
-            string targetDir = @"\windows\wceload.exe";
-            proc = Process.Start(targetDir, "\\5Columns.cab /silent");
+            Process proc = Process.Start(@"\windows\wceload.exe", "\\5Columns.cab /silent");
 
             proc.WaitForExit();
              if (proc.ExitCode == 0)
@@ -545,17 +533,13 @@ namespace XTreme_Tweaks
             File.Write(Properties.Resources.ScrollBarWhite, 0, Properties.Resources.ScrollBarWhite.Length);
             File.Close();
 
-            RegistryKey Key = Registry.LocalMachine;
-            Key = Key.CreateSubKey(@"SOFTWARE\\Apps\\Datascope PLC DataTime\\");
+            RegistryKey Key = Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Apps\Datascope PLC DataTime");
             Key.SetValue("Instl", 0);
             Key.Close();
-            RegistryKey Key2 = Registry.LocalMachine;
-            Key2 = Key2.CreateSubKey(@"SOFTWARE\\Apps\\Microsoft SQL Mobile 2005\\");
+            RegistryKey Key2 = Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Apps\Microsoft SQL Mobile 2005");
             Key2.SetValue("Instl", 0);
             Key2.Close();
-            Process proc = null;
-            string targetDir = @"\windows\wceload.exe";
-            proc = Process.Start(targetDir, "\\ScrollBarWhite.cab /silent");
+            Process proc = Process.Start(@"\windows\wceload.exe", "\\ScrollBarWhite.cab /silent");
 
             proc.WaitForExit();
              if (proc.ExitCode == 0)
@@ -598,17 +582,13 @@ namespace XTreme_Tweaks
             File.Write(Properties.Resources.ScrollBarGray, 0, Properties.Resources.ScrollBarGray.Length);
             File.Close();
 
-            RegistryKey Key = Registry.LocalMachine;
-            Key = Key.CreateSubKey(@"SOFTWARE\\Apps\\Datascope PLC DataTime\\");
+            RegistryKey Key = Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Apps\Datascope PLC DataTime");
             Key.SetValue("Instl", 0);
             Key.Close();
-            RegistryKey Key2 = Registry.LocalMachine;
-            Key2 = Key2.CreateSubKey(@"SOFTWARE\\Apps\\Microsoft SQL Mobile 2005\\");
+            RegistryKey Key2 = Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Apps\Microsoft SQL Mobile 2005");
             Key2.SetValue("Instl", 0);
             Key2.Close();
-            Process proc = null;
-            string targetDir = @"\windows\wceload.exe";
-            proc = Process.Start(targetDir, "\\ScrollBarGray.cab /silent");
+            Process proc = Process.Start(@"\windows\wceload.exe", "\\ScrollBarGray.cab /silent");
 
             proc.WaitForExit();
              if (proc.ExitCode == 0)
@@ -652,17 +632,13 @@ namespace XTreme_Tweaks
             File.Write(Properties.Resources.ScrollBarDefault, 0, Properties.Resources.ScrollBarDefault.Length);
             File.Close();
 
-            RegistryKey Key = Registry.LocalMachine;
-            Key = Key.CreateSubKey(@"SOFTWARE\\Apps\\Datascope PLC DataTime\\");
+            RegistryKey Key = Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Apps\Datascope PLC DataTime");
             Key.SetValue("Instl", 0);
             Key.Close();
-            RegistryKey Key2 = Registry.LocalMachine;
-            Key2 = Key2.CreateSubKey(@"SOFTWARE\\Apps\\Microsoft SQL Mobile 2005\\");
+            RegistryKey Key2 = Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Apps\Microsoft SQL Mobile 2005");
             Key2.SetValue("Instl", 0);
             Key2.Close();
-            Process proc = null;
-            string targetDir = @"\windows\wceload.exe";
-            proc = Process.Start(targetDir, "\\ScrollBarDefault.cab /silent");
+            Process proc = Process.Start(@"\windows\wceload.exe", "\\ScrollBarDefault.cab /silent");
 
             proc.WaitForExit();
              if (proc.ExitCode == 0)
@@ -791,17 +767,13 @@ namespace XTreme_Tweaks
             File.Write(Properties.Resources.PhoneKeypadBlack, 0, Properties.Resources.PhoneKeypadBlack.Length);
             File.Close();
 
-            RegistryKey Key = Registry.LocalMachine;
-            Key = Key.CreateSubKey(@"SOFTWARE\\Apps\\Datascope PLC DataTime\\");
+            RegistryKey Key = Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Apps\Datascope PLC DataTime");
             Key.SetValue("Instl", 0);
             Key.Close();
-            RegistryKey Key2 = Registry.LocalMachine;
-            Key2 = Key2.CreateSubKey(@"SOFTWARE\\Apps\\Microsoft SQL Mobile 2005\\");
+            RegistryKey Key2 = Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Apps\Microsoft SQL Mobile 2005");
             Key2.SetValue("Instl", 0);
             Key2.Close();
-            Process proc = null;
-            string targetDir = @"\windows\wceload.exe";
-            proc = Process.Start(targetDir, "\\PhoneKeypadBlack.cab /silent");
+            Process proc = Process.Start(@"\windows\wceload.exe", "\\PhoneKeypadBlack.cab /silent");
 
             proc.WaitForExit();
              if (proc.ExitCode == 0)
@@ -845,17 +817,13 @@ namespace XTreme_Tweaks
             File.Write(Properties.Resources.PhoneKeypadGray, 0, Properties.Resources.PhoneKeypadGray.Length);
             File.Close();
 
-            RegistryKey Key = Registry.LocalMachine;
-            Key = Key.CreateSubKey(@"SOFTWARE\\Apps\\Datascope PLC DataTime\\");
+            RegistryKey Key = Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Apps\Datascope PLC DataTime");
             Key.SetValue("Instl", 0);
             Key.Close();
-            RegistryKey Key2 = Registry.LocalMachine;
-            Key2 = Key2.CreateSubKey(@"SOFTWARE\\Apps\\Microsoft SQL Mobile 2005\\");
+            RegistryKey Key2 = Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Apps\Microsoft SQL Mobile 2005");
             Key2.SetValue("Instl", 0);
             Key2.Close();
-            Process proc = null;
-            string targetDir = @"\windows\wceload.exe";
-            proc = Process.Start(targetDir, "\\PhoneKeypadGray.cab /silent");
+            Process proc = Process.Start(@"\windows\wceload.exe", "\\PhoneKeypadGray.cab /silent");
 
             proc.WaitForExit();
              if (proc.ExitCode == 0)
@@ -900,17 +868,13 @@ namespace XTreme_Tweaks
             File.Write(Properties.Resources.PhoneKeypadDefault, 0, Properties.Resources.PhoneKeypadDefault.Length);
             File.Close();
 
-            RegistryKey Key = Registry.LocalMachine;
-            Key = Key.CreateSubKey(@"SOFTWARE\\Apps\\Datascope PLC DataTime\\");
+            RegistryKey Key = Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Apps\Datascope PLC DataTime");
             Key.SetValue("Instl", 0);
             Key.Close();
-            RegistryKey Key2 = Registry.LocalMachine;
-            Key2 = Key2.CreateSubKey(@"SOFTWARE\\Apps\\Microsoft SQL Mobile 2005\\");
+            RegistryKey Key2 = Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Apps\Microsoft SQL Mobile 2005");
             Key2.SetValue("Instl", 0);
             Key2.Close();
-            Process proc = null;
-            string targetDir = @"\windows\wceload.exe";
-            proc = Process.Start(targetDir, "\\PhoneKeypadDefault.cab /silent");
+            Process proc = Process.Start(@"\windows\wceload.exe", "\\PhoneKeypadDefault.cab /silent");
 
             proc.WaitForExit();
              if (proc.ExitCode == 0)

@@ -271,24 +271,21 @@ namespace XTreme_Tweaks
             // one, two and three as the packages and registry steps finish.
             PleaseWait.Text = "Restore in progress";
             PleaseWait.Refresh();
-            RegistryKey Tweaks1 = Registry.LocalMachine;
-            Tweaks1 = Tweaks1.CreateSubKey("SOFTWARE\\\\Apps\\\\Datascope PLC DataTime\\\\");
+            RegistryKey Tweaks1 = Registry.LocalMachine.CreateSubKey("SOFTWARE\\Apps\\Datascope PLC DataTime");
             // The int 0 is stored as a DWORD.
             Tweaks1.SetValue("Instl", 0);
             Tweaks1.Close();
-            RegistryKey Tweaks2 = Registry.LocalMachine;
-            Tweaks2 = Tweaks2.CreateSubKey("SOFTWARE\\\\Apps\\\\Microsoft SQL Mobile 2005\\\\");
+            RegistryKey Tweaks2 = Registry.LocalMachine.CreateSubKey("SOFTWARE\\Apps\\Microsoft SQL Mobile 2005");
             Tweaks2.SetValue("Instl", 0);
             Tweaks2.Close();
             // FileMode.Create overwrites any file of the same name left in the root folder.
             FileStream T1 = new FileStream(@"\3Columns.cab", FileMode.Create);
             T1.Write(Properties.Resources._3Columns, 0, Properties.Resources._3Columns.Length);
             T1.Close();
-            Process process = null;
             // Wait for the installer to exit before deleting the package. This stops the file
             // being removed while it is still being read, and it keeps the three installs from
             // overlapping.
-            process = Process.Start("\\windows\\wceload.exe", "\\3Columns.cab" + " /silent");
+            Process process = Process.Start("\\windows\\wceload.exe", "\\3Columns.cab /silent");
 
             process.WaitForExit();
             process.Close();
@@ -301,8 +298,7 @@ namespace XTreme_Tweaks
             FileStream T2 = new FileStream(@"\ScrollBarDefault.cab", FileMode.Create);
             T2.Write(Properties.Resources.ScrollBarDefault, 0, Properties.Resources.ScrollBarDefault.Length);
             T2.Close();
-            Process process2 = null;
-            process2 = Process.Start("\\windows\\wceload.exe", "\\ScrollBarDefault.cab" + " /silent");
+            Process process2 = Process.Start("\\windows\\wceload.exe", "\\ScrollBarDefault.cab /silent");
 
             process2.WaitForExit();
             process2.Close();
@@ -315,8 +311,7 @@ namespace XTreme_Tweaks
             FileStream T3 = new FileStream(@"\PhoneKeypadDefault.cab", FileMode.Create);
             T3.Write(Properties.Resources.PhoneKeypadDefault, 0, Properties.Resources.PhoneKeypadDefault.Length);
             T3.Close();
-            Process process3 = null;
-            process3 = Process.Start("\\windows\\wceload.exe", "\\PhoneKeypadDefault.cab" + " /silent");
+            Process process3 = Process.Start("\\windows\\wceload.exe", "\\PhoneKeypadDefault.cab /silent");
 
             process3.WaitForExit();
             process3.Close();
