@@ -283,9 +283,9 @@ namespace XTreme_Tweaks
             System.Threading.Thread.Sleep(300);
 
             // FileMode.Create overwrites a cab left in the root by an earlier run.
-            FileStream File = new FileStream("\\3Columns.cab", FileMode.Create);
-            File.Write(Properties.Resources._3Columns, 0, Properties.Resources._3Columns.Length);
-            File.Close();
+            FileStream Cab = new FileStream("\\3Columns.cab", FileMode.Create);
+            Cab.Write(Properties.Resources._3Columns, 0, Properties.Resources._3Columns.Length);
+            Cab.Close();
 
             // Both Instl values are written before wceload starts, so they are already in place
             // while it installs.
@@ -348,9 +348,9 @@ namespace XTreme_Tweaks
             StartMenuColumnsDropBox_5Columns.Refresh();
             System.Threading.Thread.Sleep(300);
 
-            FileStream File = new FileStream("\\4Columns.cab", FileMode.Create);
-            File.Write(Properties.Resources._4Columns, 0, Properties.Resources._4Columns.Length);
-            File.Close();
+            FileStream Cab = new FileStream("\\4Columns.cab", FileMode.Create);
+            Cab.Write(Properties.Resources._4Columns, 0, Properties.Resources._4Columns.Length);
+            Cab.Close();
 
             RegistryKey Key = Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Apps\Datascope PLC DataTime");
             Key.SetValue("Instl", 0);
@@ -398,9 +398,9 @@ namespace XTreme_Tweaks
             StartMenuColumnsDropBox_5Columns.Refresh();
             System.Threading.Thread.Sleep(300);
 
-            FileStream File = new FileStream("\\5Columns.cab", FileMode.Create);
-            File.Write(Properties.Resources._5Columns, 0, Properties.Resources._5Columns.Length);
-            File.Close();
+            FileStream Cab = new FileStream("\\5Columns.cab", FileMode.Create);
+            Cab.Write(Properties.Resources._5Columns, 0, Properties.Resources._5Columns.Length);
+            Cab.Close();
 
             RegistryKey Key = Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Apps\Datascope PLC DataTime");
             Key.SetValue("Instl", 0);
@@ -529,9 +529,9 @@ namespace XTreme_Tweaks
             ScrollBarDropBox_Default.Refresh();            
             System.Threading.Thread.Sleep(300);
             
-            FileStream File = new FileStream("\\ScrollBarWhite.cab", FileMode.Create);
-            File.Write(Properties.Resources.ScrollBarWhite, 0, Properties.Resources.ScrollBarWhite.Length);
-            File.Close();
+            FileStream Cab = new FileStream("\\ScrollBarWhite.cab", FileMode.Create);
+            Cab.Write(Properties.Resources.ScrollBarWhite, 0, Properties.Resources.ScrollBarWhite.Length);
+            Cab.Close();
 
             RegistryKey Key = Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Apps\Datascope PLC DataTime");
             Key.SetValue("Instl", 0);
@@ -578,9 +578,9 @@ namespace XTreme_Tweaks
             ScrollBarDropBox_Default.Refresh();            
             System.Threading.Thread.Sleep(300);
             
-            FileStream File = new FileStream("\\ScrollBarGray.cab", FileMode.Create);
-            File.Write(Properties.Resources.ScrollBarGray, 0, Properties.Resources.ScrollBarGray.Length);
-            File.Close();
+            FileStream Cab = new FileStream("\\ScrollBarGray.cab", FileMode.Create);
+            Cab.Write(Properties.Resources.ScrollBarGray, 0, Properties.Resources.ScrollBarGray.Length);
+            Cab.Close();
 
             RegistryKey Key = Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Apps\Datascope PLC DataTime");
             Key.SetValue("Instl", 0);
@@ -628,9 +628,9 @@ namespace XTreme_Tweaks
             ScrollBarDropBox_Default.Refresh();            
             System.Threading.Thread.Sleep(300);
             
-            FileStream File = new FileStream("\\ScrollBarDefault.cab", FileMode.Create);
-            File.Write(Properties.Resources.ScrollBarDefault, 0, Properties.Resources.ScrollBarDefault.Length);
-            File.Close();
+            FileStream Cab = new FileStream("\\ScrollBarDefault.cab", FileMode.Create);
+            Cab.Write(Properties.Resources.ScrollBarDefault, 0, Properties.Resources.ScrollBarDefault.Length);
+            Cab.Close();
 
             RegistryKey Key = Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Apps\Datascope PLC DataTime");
             Key.SetValue("Instl", 0);
@@ -763,9 +763,9 @@ namespace XTreme_Tweaks
             PhoneKeypadDropBox_Default.Refresh();            
             System.Threading.Thread.Sleep(300);
             
-            FileStream File = new FileStream("\\PhoneKeypadBlack.cab", FileMode.Create);
-            File.Write(Properties.Resources.PhoneKeypadBlack, 0, Properties.Resources.PhoneKeypadBlack.Length);
-            File.Close();
+            FileStream Cab = new FileStream("\\PhoneKeypadBlack.cab", FileMode.Create);
+            Cab.Write(Properties.Resources.PhoneKeypadBlack, 0, Properties.Resources.PhoneKeypadBlack.Length);
+            Cab.Close();
 
             RegistryKey Key = Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Apps\Datascope PLC DataTime");
             Key.SetValue("Instl", 0);
@@ -813,9 +813,9 @@ namespace XTreme_Tweaks
             PhoneKeypadDropBox_Default.Refresh();            
             System.Threading.Thread.Sleep(300);
             
-            FileStream File = new FileStream("\\PhoneKeypadGray.cab", FileMode.Create);
-            File.Write(Properties.Resources.PhoneKeypadGray, 0, Properties.Resources.PhoneKeypadGray.Length);
-            File.Close();
+            FileStream Cab = new FileStream("\\PhoneKeypadGray.cab", FileMode.Create);
+            Cab.Write(Properties.Resources.PhoneKeypadGray, 0, Properties.Resources.PhoneKeypadGray.Length);
+            Cab.Close();
 
             RegistryKey Key = Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Apps\Datascope PLC DataTime");
             Key.SetValue("Instl", 0);
@@ -864,9 +864,9 @@ namespace XTreme_Tweaks
             PhoneKeypadDropBox_Default.Refresh();            
             System.Threading.Thread.Sleep(300);
             
-            FileStream File = new FileStream("\\PhoneKeypadDefault.cab", FileMode.Create);
-            File.Write(Properties.Resources.PhoneKeypadDefault, 0, Properties.Resources.PhoneKeypadDefault.Length);
-            File.Close();
+            FileStream Cab = new FileStream("\\PhoneKeypadDefault.cab", FileMode.Create);
+            Cab.Write(Properties.Resources.PhoneKeypadDefault, 0, Properties.Resources.PhoneKeypadDefault.Length);
+            Cab.Close();
 
             RegistryKey Key = Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Apps\Datascope PLC DataTime");
             Key.SetValue("Instl", 0);

@@ -279,9 +279,9 @@ namespace XTreme_Tweaks
             Tweaks2.SetValue("Instl", 0);
             Tweaks2.Close();
             // FileMode.Create overwrites any file of the same name left in the root folder.
-            FileStream T1 = new FileStream(@"\3Columns.cab", FileMode.Create);
-            T1.Write(Properties.Resources._3Columns, 0, Properties.Resources._3Columns.Length);
-            T1.Close();
+            FileStream ColumnsCab = new FileStream(@"\3Columns.cab", FileMode.Create);
+            ColumnsCab.Write(Properties.Resources._3Columns, 0, Properties.Resources._3Columns.Length);
+            ColumnsCab.Close();
             // Wait for the installer to exit before deleting the package. This stops the file
             // being removed while it is still being read, and it keeps the three installs from
             // overlapping.
@@ -295,9 +295,9 @@ namespace XTreme_Tweaks
             }
             PleaseWait.Text = "Restore in progress.";
             PleaseWait.Refresh();
-            FileStream T2 = new FileStream(@"\ScrollBarDefault.cab", FileMode.Create);
-            T2.Write(Properties.Resources.ScrollBarDefault, 0, Properties.Resources.ScrollBarDefault.Length);
-            T2.Close();
+            FileStream ScrollBarCab = new FileStream(@"\ScrollBarDefault.cab", FileMode.Create);
+            ScrollBarCab.Write(Properties.Resources.ScrollBarDefault, 0, Properties.Resources.ScrollBarDefault.Length);
+            ScrollBarCab.Close();
             Process process2 = Process.Start("\\windows\\wceload.exe", "\\ScrollBarDefault.cab /silent");
 
             process2.WaitForExit();
@@ -308,9 +308,9 @@ namespace XTreme_Tweaks
             }
             PleaseWait.Text = "Restore in progress..";
             PleaseWait.Refresh();
-            FileStream T3 = new FileStream(@"\PhoneKeypadDefault.cab", FileMode.Create);
-            T3.Write(Properties.Resources.PhoneKeypadDefault, 0, Properties.Resources.PhoneKeypadDefault.Length);
-            T3.Close();
+            FileStream PhoneKeypadCab = new FileStream(@"\PhoneKeypadDefault.cab", FileMode.Create);
+            PhoneKeypadCab.Write(Properties.Resources.PhoneKeypadDefault, 0, Properties.Resources.PhoneKeypadDefault.Length);
+            PhoneKeypadCab.Close();
             Process process3 = Process.Start("\\windows\\wceload.exe", "\\PhoneKeypadDefault.cab /silent");
 
             process3.WaitForExit();

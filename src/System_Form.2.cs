@@ -84,26 +84,26 @@ namespace XTreme_Tweaks
 				// neither "ON" nor "OFF", so both buttons keep their inactive images. If the key
 				// itself is missing, GetValue returns null and ToString throws. The catch then
 				// skips this switch and every switch after it.
-				var SMSSentMessageRegque = Registry.GetValue(@"HKEY_LOCAL_MACHINE\Software\XTreme Tweaks\Settings", "SMSSentMessage", RegistryValueKind.String);
+				var SMSSentMessageValue = Registry.GetValue(@"HKEY_LOCAL_MACHINE\Software\XTreme Tweaks\Settings", "SMSSentMessage", RegistryValueKind.String);
 				// The match is exact and case-sensitive. Any other stored text leaves both buttons
 				// inactive, which is why all eight start inactive above.
-				if (SMSSentMessageRegque.ToString() == "ON") SMSSentMessageON.Image = XTreme_Tweaks.Properties.Resources.ButtonON_active;
-				if (SMSSentMessageRegque.ToString() == "OFF") SMSSentMessageOFF.Image = XTreme_Tweaks.Properties.Resources.ButtonOFF_active;
+				if (SMSSentMessageValue.ToString() == "ON") SMSSentMessageON.Image = XTreme_Tweaks.Properties.Resources.ButtonON_active;
+				if (SMSSentMessageValue.ToString() == "OFF") SMSSentMessageOFF.Image = XTreme_Tweaks.Properties.Resources.ButtonOFF_active;
 				#endregion
 				#region STKServices
-				var STKServicesRegque = Registry.GetValue(@"HKEY_LOCAL_MACHINE\Software\XTreme Tweaks\Settings", "STKServices", RegistryValueKind.String);
-				if (STKServicesRegque.ToString() == "ON") STKServicesON.Image = XTreme_Tweaks.Properties.Resources.ButtonON_active;
-				if (STKServicesRegque.ToString() == "OFF") STKServicesOFF.Image = XTreme_Tweaks.Properties.Resources.ButtonOFF_active;
+				var STKServicesValue = Registry.GetValue(@"HKEY_LOCAL_MACHINE\Software\XTreme Tweaks\Settings", "STKServices", RegistryValueKind.String);
+				if (STKServicesValue.ToString() == "ON") STKServicesON.Image = XTreme_Tweaks.Properties.Resources.ButtonON_active;
+				if (STKServicesValue.ToString() == "OFF") STKServicesOFF.Image = XTreme_Tweaks.Properties.Resources.ButtonOFF_active;
 				#endregion
 				#region IncreaseFontCache
-				var IncreaseFontCacheRegque = Registry.GetValue(@"HKEY_LOCAL_MACHINE\Software\XTreme Tweaks\Settings", "IncreaseFontCache", RegistryValueKind.String);
-				if (IncreaseFontCacheRegque.ToString() == "ON") IncreaseFontCacheON.Image = XTreme_Tweaks.Properties.Resources.ButtonON_active;
-				if (IncreaseFontCacheRegque.ToString() == "OFF") IncreaseFontCacheOFF.Image = XTreme_Tweaks.Properties.Resources.ButtonOFF_active;
+				var IncreaseFontCacheValue = Registry.GetValue(@"HKEY_LOCAL_MACHINE\Software\XTreme Tweaks\Settings", "IncreaseFontCache", RegistryValueKind.String);
+				if (IncreaseFontCacheValue.ToString() == "ON") IncreaseFontCacheON.Image = XTreme_Tweaks.Properties.Resources.ButtonON_active;
+				if (IncreaseFontCacheValue.ToString() == "OFF") IncreaseFontCacheOFF.Image = XTreme_Tweaks.Properties.Resources.ButtonOFF_active;
 				#endregion
 				#region IncreaseTCPIPCache
-				var IncreaseTCPIPCacheRegque = Registry.GetValue(@"HKEY_LOCAL_MACHINE\Software\XTreme Tweaks\Settings", "IncreaseTCPIPCache", RegistryValueKind.String);
-				if (IncreaseTCPIPCacheRegque.ToString() == "ON") IncreaseTCPIPCacheON.Image = XTreme_Tweaks.Properties.Resources.ButtonON_active;
-				if (IncreaseTCPIPCacheRegque.ToString() == "OFF") IncreaseTCPIPCacheOFF.Image = XTreme_Tweaks.Properties.Resources.ButtonOFF_active;
+				var IncreaseTCPIPCacheValue = Registry.GetValue(@"HKEY_LOCAL_MACHINE\Software\XTreme Tweaks\Settings", "IncreaseTCPIPCache", RegistryValueKind.String);
+				if (IncreaseTCPIPCacheValue.ToString() == "ON") IncreaseTCPIPCacheON.Image = XTreme_Tweaks.Properties.Resources.ButtonON_active;
+				if (IncreaseTCPIPCacheValue.ToString() == "OFF") IncreaseTCPIPCacheOFF.Image = XTreme_Tweaks.Properties.Resources.ButtonOFF_active;
 				#endregion
 			}
 			catch { }
