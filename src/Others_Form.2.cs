@@ -617,7 +617,7 @@ namespace XTreme_Tweaks
 			SMSThreadingON.Image = Properties.Resources.ButtonON_inactive;
 			CustomerFeedback.Image = Properties.Resources.CustomerFeedback;
 			CustomerFeedbackOFF.Image = Properties.Resources.ButtonOFF_inactive;
-			CustomerFeedbackON.Image = Properties.Resources.ButtonON_inactive;;
+			CustomerFeedbackON.Image = Properties.Resources.ButtonON_inactive;
 			ErrorReporting.Image = Properties.Resources.ErrorReporting;
 			ErrorReportingOFF.Image = Properties.Resources.ButtonOFF_inactive;
 			ErrorReportingON.Image = Properties.Resources.ButtonON_inactive;

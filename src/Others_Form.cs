@@ -568,7 +568,7 @@ namespace XTreme_Tweaks
 			// 
 			// LandscapeSUPPORT
 			// 
-			this.LandscapeSUPPORT.BackColor = System.Drawing.Color.FromArgb(((System.Byte)(255)), ((System.Byte)(128)), ((System.Byte)(128)));
+			this.LandscapeSUPPORT.BackColor = System.Drawing.Color.FromArgb(255, 128, 128);
 			this.LandscapeSUPPORT.Location = new System.Drawing.Point(500, 150);
 			this.LandscapeSUPPORT.Name = "LandscapeSUPPORT";
 			this.LandscapeSUPPORT.Size = new System.Drawing.Size(150, 100);

@@ -255,7 +255,7 @@ namespace XTreme_Tweaks
 			// 
 			// LandscapeSUPPORT
 			// 
-			this.LandscapeSUPPORT.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(128)))), ((int)(((byte)(128)))));
+			this.LandscapeSUPPORT.BackColor = System.Drawing.Color.FromArgb(255, 128, 128);
 			this.LandscapeSUPPORT.Location = new System.Drawing.Point(250, 75);
 			this.LandscapeSUPPORT.Name = "LandscapeSUPPORT";
 			this.LandscapeSUPPORT.Size = new System.Drawing.Size(75, 50);
