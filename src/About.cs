@@ -23,9 +23,9 @@ namespace XTreme_Tweaks
 
         private void About_Load(object sender, EventArgs e)
         {
-            Assembly Program = Assembly.GetExecutingAssembly();
-            AboutTitle.Text = ((AssemblyTitleAttribute)Attribute.GetCustomAttribute(Program, typeof(AssemblyTitleAttribute))).Title;
-            AboutVersion.Text = "Version " + Program.GetName().Version;
+            Assembly ThisAssembly = Assembly.GetExecutingAssembly();
+            AboutTitle.Text = ((AssemblyTitleAttribute)Attribute.GetCustomAttribute(ThisAssembly, typeof(AssemblyTitleAttribute))).Title;
+            AboutVersion.Text = "Version " + ThisAssembly.GetName().Version;
         }
 
         private void menuBack_Click(object sender, EventArgs e)

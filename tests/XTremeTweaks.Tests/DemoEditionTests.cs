@@ -17,14 +17,12 @@ namespace XTremeTweaks.Tests
         private static readonly Assembly Demo = typeof(demo::XTreme_Tweaks.Main_Form).Assembly;
         private const string Notice = "Not Available in DEMO!";
 
-        // Job 17
         [Fact]
         public void Start_opens_the_main_screen()
         {
             Assert.Equal(new[] { "Main_Form" }, Started(Demo));
         }
 
-        // Job 18
         [Theory]
         [InlineData("3Columns")]
         [InlineData("4Columns")]
@@ -40,7 +38,7 @@ namespace XTremeTweaks.Tests
             Assert.False(Visible(gui, "StartMenuColumnsDropBox"));
         }
 
-        // Jobs 18, 19 and 20: a list is opened by its arrow first.
+        // A list is opened by its arrow first.
         [Theory]
         [InlineData("GUI_Form", "StartMenuColumnsArrow", "StartMenuColumnsDropBox_5Columns", "StartMenuColumns", "5Columns")]
         [InlineData("GUI_Form", "ScrollBarArrow", "ScrollBarDropBox_White", "ScrollBar", "White")]
@@ -69,7 +67,6 @@ namespace XTremeTweaks.Tests
             Assert.Equal(choice, Stored(setting));
         }
 
-        // Jobs 19 and 20
         [Theory]
         [InlineData("System_Form", "SMSSentMessage", "ON", @"HKEY_LOCAL_MACHINE\Software\Microsoft\Inbox\Settings", "SMSNoSentMsg", 0)]
         [InlineData("System_Form", "SMSSentMessage", "OFF", @"HKEY_LOCAL_MACHINE\Software\Microsoft\Inbox\Settings", "SMSNoSentMsg", 1)]
@@ -84,7 +81,6 @@ namespace XTremeTweaks.Tests
             AssertShows(form, row + button, "Button" + button + "_active");
         }
 
-        // Job 21
         [Theory]
         [InlineData("GUI_Form", "GUI_Tweaks_Panel")]
         [InlineData("System_Form", "System_Tweaks_Panel")]

@@ -43,7 +43,6 @@ namespace XTremeTweaks.Tests
             }
         }
 
-        // Job 1
         [Fact]
         public void Start_without_registration_opens_Register()
         {
@@ -51,7 +50,6 @@ namespace XTremeTweaks.Tests
             Assert.Null(Registry.GetValue(Txport, "", null));
         }
 
-        // Job 2
         [Theory]
         [InlineData("")]
         [InlineData("1234-5678-ABCD")]
@@ -73,7 +71,6 @@ namespace XTremeTweaks.Tests
             Assert.True(EndsTheProgram(register, () => Menu(register, "menuExit")));
         }
 
-        // Job 3
         [Fact]
         public void Main_screen_opens_each_tweak_screen_and_stays_open()
         {
@@ -85,7 +82,6 @@ namespace XTremeTweaks.Tests
             Assert.True(main.Visible);
         }
 
-        // Jobs 4, 5 and 6
         [Theory]
         [InlineData("StartMenuColumns", "3Columns", "3Columns")]
         [InlineData("StartMenuColumns", "4Columns", "4Columns")]
@@ -108,7 +104,6 @@ namespace XTremeTweaks.Tests
             Assert.All(GuiArrows, arrow => Assert.True(Get<Control>(gui, arrow).Enabled));
         }
 
-        // Jobs 4, 5, 6 and 10
         [Theory]
         [InlineData("GUI_Form", "StartMenuColumns", "5Columns")]
         [InlineData("GUI_Form", "ScrollBar", "Gray")]
@@ -156,7 +151,7 @@ namespace XTremeTweaks.Tests
                 Assert.All(GuiArrows, arrow => Assert.True(Get<Control>(form, arrow).Enabled));
         }
 
-        // Jobs 7, 8 and 9: the opposite button is tapped first, so that a delete has a value to delete.
+        // The opposite button is tapped first, so that a delete has a value to delete.
         [Theory]
         [InlineData("GUI_Form", "ClearType", "ON", ClearTypeKey, "OffOnRotation", 0)]
         [InlineData("GUI_Form", "ClearType", "OFF", ClearTypeKey, "OffOnRotation", null)]
@@ -210,7 +205,6 @@ namespace XTremeTweaks.Tests
             AssertShows(form, row + button, "Button" + button + "_active");
         }
 
-        // Jobs 7, 8 and 9
         [Theory]
         [InlineData("GUI_Form", "ClearType=OFF")]
         [InlineData("System_Form", "SMSSentMessage=ON STKServices=OFF IncreaseFontCache=OFF IncreaseTCPIPCache=ON")]
@@ -245,7 +239,6 @@ namespace XTremeTweaks.Tests
             }
         }
 
-        // Job 10
         [Theory]
         [InlineData("CommMan", "CommManager.exe", "Comm Man")]
         [InlineData("FileExplorer", "fexplore.exe", "File Explorer")]
@@ -261,7 +254,6 @@ namespace XTremeTweaks.Tests
             Assert.False(Visible(others, "RightSoftKeyDropBox") || Visible(others, "RightSoftKeyDropBox_" + choice));
         }
 
-        // Job 11
         [Theory]
         [InlineData("GUI_Form", "GUI_Tweaks_Panel")]
         [InlineData("System_Form", "System_Tweaks_Panel")]
@@ -274,7 +266,6 @@ namespace XTremeTweaks.Tests
             Assert.Equal(new System.Drawing.Size(536, 376), Get<Panel>(form, panel).Size);
         }
 
-        // Jobs 12 and 15
         [Theory]
         [InlineData("GUI_Form")]
         [InlineData("System_Form")]
@@ -288,7 +279,6 @@ namespace XTremeTweaks.Tests
             Assert.Equal(new[] { "About", "Help", "RestoreToDefault", "Restart", "Exit_Restart", "Main_Form" }, OpenForms());
         }
 
-        // Job 15
         [Fact]
         public void About_shows_title_and_version_and_Back_closes_About_and_Help()
         {
@@ -301,7 +291,6 @@ namespace XTremeTweaks.Tests
             Assert.Empty(OpenForms());
         }
 
-        // Jobs 13 and 14
         [Fact]
         public void Restore_Yes_empties_every_choice_reinstalls_the_defaults_puts_the_values_back_and_offers_Restart()
         {
@@ -368,7 +357,6 @@ namespace XTremeTweaks.Tests
             Assert.Equal("4Columns", Stored("StartMenuColumns"));
         }
 
-        // Jobs 14 and 16
         [Theory]
         [InlineData("Restart", "Restart_Default_Yes")]
         [InlineData("Exit_Restart", "Restart")]
@@ -386,7 +374,6 @@ namespace XTremeTweaks.Tests
             Assert.True(restart.IsDisposed);
         }
 
-        // Job 16
         [Fact]
         public void Exit_ends_the_program()
         {
