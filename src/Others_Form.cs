@@ -1297,9 +1297,6 @@ namespace XTreme_Tweaks
 			Registry.SetValue(@"HKEY_LOCAL_MACHINE\Software\HTC\SmartTouch\MSN Money", "ClassName", "RIAHost_2", RegistryValueKind.String);  
 			Registry.SetValue(@"HKEY_LOCAL_MACHINE\Software\HTC\SmartTouch\MSN Money", "Mode", "4", RegistryValueKind.DWord);  
 			Registry.SetValue(@"HKEY_LOCAL_MACHINE\Software\HTC\SmartTouch\MSN Money", "WheelCount", "2", RegistryValueKind.DWord);  
-			Registry.SetValue(@"HKEY_LOCAL_MACHINE\Software\HTC\SmartTouch\MSN Money", "ClassName", "RIAHost_2", RegistryValueKind.String);  
-			Registry.SetValue(@"HKEY_LOCAL_MACHINE\Software\HTC\SmartTouch\MSN Money", "Mode", "4", RegistryValueKind.DWord);  
-			Registry.SetValue(@"HKEY_LOCAL_MACHINE\Software\HTC\SmartTouch\MSN Money", "WheelCount", "2", RegistryValueKind.DWord);  
 			Registry.SetValue(@"HKEY_LOCAL_MACHINE\Software\HTC\SmartTouch\MSN Weather", "ClassName", "RIAHost_3", RegistryValueKind.String);  
 			Registry.SetValue(@"HKEY_LOCAL_MACHINE\Software\HTC\SmartTouch\MSN Weather", "Mode", "4", RegistryValueKind.DWord);  
 			Registry.SetValue(@"HKEY_LOCAL_MACHINE\Software\HTC\SmartTouch\MSN Weather", "WheelCount", "2", RegistryValueKind.DWord);  
